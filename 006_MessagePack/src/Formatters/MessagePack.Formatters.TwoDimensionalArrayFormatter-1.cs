@@ -1,0 +1,83 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.InteropTypes;
+using static Il2CppInterop.Runtime.IL2CPP;
+
+namespace MessagePack.Formatters;
+
+public sealed class TwoDimensionalArrayFormatter<T> : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_ArrayLength;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 929582, XrefRangeEnd = 929599, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe void Serialize(ref MessagePackWriter writer, Il2CppObjectBase value, MessagePackSerializerOptions options)
+	{
+		Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = Il2CppObjectBaseToPtrNotNull(writer);
+		*(long*)((ulong)ptr + (ulong)(nuint)1 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(value);
+		*(long*)((ulong)ptr + (ulong)(nuint)2 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(options);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 929599, XrefRangeEnd = 929619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe Il2CppObjectBase Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+	{
+		Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = Il2CppObjectBaseToPtrNotNull(reader);
+		*(long*)((ulong)ptr + (ulong)(nuint)1 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(options);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return Il2CppObjectBase.WrapNativeGenericArrayPointer(intPtr2);
+	}
+
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 16914, RefRangeEnd = 18894, XrefRangeStart = 16914, XrefRangeEnd = 18894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CallerCount(1980)]
+	public unsafe TwoDimensionalArrayFormatter()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		IntPtr* ptr = null;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static TwoDimensionalArrayFormatter()
+	{
+		Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "TwoDimensionalArrayFormatter`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr);
+		NativeFieldInfoPtr_ArrayLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr, "ArrayLength");
+		NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr, 100664483);
+		NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr, 100664484);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TwoDimensionalArrayFormatter<T>>.NativeClassPtr, 100664485);
+	}
+
+	public TwoDimensionalArrayFormatter(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public unsafe static int ArrayLength
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ArrayLength, &value);
+			return value;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+/*
+ * Sets the base's element type to Unity Vector4 and gives these arrays extension type code 22,
+ * apart from its three siblings.
+ */
+using System;
+using System.Buffers;
+using MessagePack;
+using UnityEngine;
+using System.Runtime.CompilerServices;
+
+namespace MessagePack.Unity.Extension
+{
+    public class Vector4ArrayBlitFormatter : UnsafeBlitFormatterBase<Vector4>
+    {
+        public Vector4ArrayBlitFormatter() { }
+
+        public Vector4ArrayBlitFormatter(nint pointer) : base(pointer) { }
+
+        public override sbyte TypeCode => 22;
+    }
+}
