@@ -133,8 +133,6 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_runtime_class_init(IntPtr klass) => Info(klass);
 
-        public static int il2cpp_class_instance_size(IntPtr klass) => Info(klass).InstanceSize;
-
         /// <summary>Declares a field of the given size in bytes; an undeclared field that a wrapper
         /// asks for is made with eight bytes, the size of a pointer.</summary>
         public static IntPtr AddField(IntPtr klass, string fieldName, int size, bool isStatic = false)
@@ -324,11 +322,7 @@ namespace Il2CppInterop.Runtime
         /// <summary>Boxes a managed primitive or struct as an object of T's native class.</summary>
         public static IntPtr Box<T>(T value) where T : unmanaged
         {
-            var klass = Il2CppClassPointerStore<T>.NativeClassPtr;
-            var obj = Alloc(Math.Max(Info(klass).InstanceSize, ObjectHeaderSize + sizeof(T)));
-            *(IntPtr*)obj = klass;
-            *(T*)(obj + ObjectHeaderSize) = value;
-            return obj;
+            return il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
         }
 
         public static T Unbox<T>(IntPtr obj) where T : unmanaged => *(T*)il2cpp_object_unbox(obj);
