@@ -16,7 +16,9 @@ namespace Example
                 if (started)
                     return;
                 SetUpPart001();
+                SetUpPart004();
                 SetUpPart005();
+                SetUpPart007();
                 started = true;
             }
         }

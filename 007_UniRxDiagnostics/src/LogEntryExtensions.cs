@@ -20,6 +20,12 @@ namespace UniRx.Diagnostics {
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0;
 
+        static LogEntryExtensions() {
+            nint klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "LogEntryExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0 = IL2CPP.GetIl2CppMethodByName(klass, "LogToUnityDebug");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 627341, XrefRangeEnd = 627349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppSystem.IDisposable LogToUnityDebug(this Il2CppSystem.IObservable<LogEntry> source) {
