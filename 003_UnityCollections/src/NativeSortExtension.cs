@@ -184,7 +184,7 @@ public static partial class NativeSortExtension
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
         // IntPtr.Zero stands for the missing instance of a static method. The handle comes from
         // the store class for this T, so each element type gets its own closed generic method.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         // Checked right after the call, before anything else runs, so a native failure becomes a
         // managed throw at this call site.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -203,7 +203,7 @@ public static partial class NativeSortExtension
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
         // For a value-type return, the invoke call gives back a pointer to a boxed native object.
         // So result points at that boxed job, not at the array.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The wrapper binds to the boxed result. No other work happens on the managed side.
         return new SortJob<T, DefaultComparer<T>>(result);
@@ -225,7 +225,7 @@ public static partial class NativeSortExtension
         // A static call with this list type's own T-specific handle. A handle stored for a
         // different T would not be picked up, because each store instantiation has its own static
         // field.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         // Raises a managed exception only when exc is non-zero.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -241,7 +241,7 @@ public static partial class NativeSortExtension
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list));
         // The handle is read from the list-specific SortJob store for this T.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Wraps the returned pointer in the same job type the array overload uses, so callers
         // handle both the same way.
@@ -259,7 +259,7 @@ public static partial class NativeSortExtension
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list));
         // Looks up the unsafe-list Sort handle for T and calls it with no instance.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         // A native exception stops the wrapper here and propagates to the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -274,7 +274,7 @@ public static partial class NativeSortExtension
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list));
         // The result is a pointer to the boxed native job, which the next lines check and wrap.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Wrapped only after the exception check, so a failing call never produces a wrapper.
         return new SortJob<T, DefaultComparer<T>>(result);
@@ -290,7 +290,7 @@ public static partial class NativeSortExtension
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
         // Uses the slice-specific store for T. Handles are never shared across container types.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         // Throws the native failure, if any, before returning.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -306,7 +306,7 @@ public static partial class NativeSortExtension
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
         // As in the other SortJob wrappers, the argument block holds the unboxed slice and the
         // instance is IntPtr.Zero.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The wrapper takes ownership of nothing beyond the pointer it is given.
         return new SortJob<T, DefaultComparer<T>>(result);

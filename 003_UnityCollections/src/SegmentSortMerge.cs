@@ -38,7 +38,7 @@ public static partial class NativeSortExtension
             // The unbox step gives the address of the struct's data, which the runtime uses as the
             // instance of a value-type method. Passing null for the argument array matches the
             // method's empty parameter list.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
             // Rethrows the native exception from the slot as a managed exception, so a failure
             // inside Execute reaches the caller instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(zero);
