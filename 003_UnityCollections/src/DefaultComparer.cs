@@ -16,6 +16,13 @@ public static partial class NativeSortExtension
     {
         private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0;
 
+        static DefaultComparer()
+        {
+            Il2CppClassPointerStore<DefaultComparer<T>>.NativeClassPtr = IL2CPP.MakeGenericClass(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeSortExtension"), "DefaultComparer`1"), Il2CppClassPointerStore<T>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DefaultComparer<T>>.NativeClassPtr);
+            NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<DefaultComparer<T>>.NativeClassPtr, "Compare");
+        }
+
         public DefaultComparer(IntPtr pointer) : base(pointer)
         {
         }

@@ -53,6 +53,36 @@ public static class HashSetExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0;
 	private static readonly IntPtr NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0;
 
+	static HashSetExtensions()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "HashSetExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList128Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList128Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList128Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList32Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList32Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList32Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList4096Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList4096Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList4096Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList512Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList512Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList512Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList64Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList64Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList64Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "NativeArray`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "NativeArray`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "NativeArray`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "NativeHashSet`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "NativeHashSet`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "NativeHashSet`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "NativeList`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "NativeList`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "NativeList`1");
+	}
+
 	/// <summary>
 	/// ExceptWith for a FixedList128Bytes&lt;T&gt;. T chooses which closed store class supplies the
 	/// native handle; the new() constraint is only declared, as nothing in the body creates a T.
@@ -437,8 +467,8 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		// Uses the UnionWith store for NativeList closed over T; as a static field that is never
-		// set here, Pointer reads IntPtr.Zero until something writes it.
+		// Uses the UnionWith store for NativeList closed over T, whose static constructor sets
+		// Pointer on first use.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -451,10 +481,15 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>
 	{
 		/// <summary>
-		/// A plain static field read directly by the wrapper on each call; as a static IntPtr it
-		/// starts as IntPtr.Zero.
+		/// A plain static field read directly by the wrapper on each call; the static constructor
+		/// below sets it once per T.
 		/// </summary>
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -464,6 +499,11 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -473,6 +513,11 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -482,16 +527,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -501,16 +561,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -519,16 +594,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -538,16 +628,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -557,16 +662,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -576,16 +696,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -594,11 +729,21 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -608,5 +753,10 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 }

@@ -32,6 +32,15 @@ public struct NativeReferenceDispose
 	// Methods
 	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
 
+	// A value-type method runs with the address of the struct's own data as its instance.
+	public unsafe void Dispose()
+	{
+		IntPtr exc;
+		fixed (NativeReferenceDispose* self = &this)
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, (IntPtr)self, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static NativeReferenceDispose()
 	{
 		Il2CppClassPointerStore<NativeReferenceDispose>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeReferenceDispose");

@@ -26,6 +26,15 @@ public struct NativeReferenceDisposeJob
 	// Methods
 	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
 
+	// A value-type method runs with the address of the struct's own data as its instance.
+	public unsafe void Execute()
+	{
+		IntPtr exc;
+		fixed (NativeReferenceDisposeJob* self = &this)
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, (IntPtr)self, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static NativeReferenceDisposeJob()
 	{
 		Il2CppClassPointerStore<NativeReferenceDisposeJob>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeReferenceDisposeJob");

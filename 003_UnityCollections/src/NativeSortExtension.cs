@@ -149,6 +149,21 @@ public static partial class NativeSortExtension
 
     private static readonly IntPtr NativeMethodInfoPtr_CheckStrideMatchesSize_Private_Static_Void_Int32_0;
 
+    static NativeSortExtension()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeSortExtension");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_k_IntrosortSizeThreshold = IL2CPP.GetIl2CppField(nativeClassPtr, "k_IntrosortSizeThreshold");
+        NativeMethodInfoPtr_Sort_Public_Static_Void_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "Sort", "NativeArray`1");
+        NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "SortJob", "NativeArray`1");
+        NativeMethodInfoPtr_Sort_Public_Static_Void_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "Sort", "NativeList`1");
+        NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "SortJob", "NativeList`1");
+        NativeMethodInfoPtr_Sort_Public_Static_Void_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "Sort", "UnsafeList`1");
+        NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "SortJob", "UnsafeList`1");
+        NativeMethodInfoPtr_Sort_Public_Static_Void_NativeSlice_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "Sort", "NativeSlice`1");
+        NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "SortJob", "NativeSlice`1");
+    }
+
     /// <summary>
     /// Reads the native static field again on every access, so the result follows the native side.
     /// There is no setter, so managed code cannot change the threshold through this property.
@@ -369,6 +384,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_Sort_Public_Static_Void_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_U_0<T, U>
@@ -388,6 +408,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_JobHandle_NativeArray_1_T_U_JobHandle_0<T, U>
@@ -416,6 +441,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_Sort_Public_Static_Void_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_U_0<T, U>
@@ -431,6 +461,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_JobHandle_NativeList_1_T_U_JobHandle_0<T, U>
@@ -460,6 +495,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_Sort_Public_Static_Void_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_U_0<T, U>
@@ -475,6 +515,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_JobHandle_UnsafeList_1_T_U_JobHandle_0<T, U>
@@ -503,6 +548,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_Sort_Public_Static_Void_NativeSlice_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_U_0<T, U>
@@ -518,6 +568,11 @@ public static partial class NativeSortExtension
     private sealed class MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0<T>
     {
         internal static IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Sort_Public_Static_JobHandle_NativeSlice_1_T_U_JobHandle_0<T, U>

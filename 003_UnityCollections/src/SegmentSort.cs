@@ -26,6 +26,17 @@ public static partial class NativeSortExtension
 
         private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
 
+        static SegmentSort()
+        {
+            Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr = IL2CPP.MakeGenericClass(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeSortExtension"), "SegmentSort`2"), Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<U>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr);
+            NativeFieldInfoPtr_Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr, "Data");
+            NativeFieldInfoPtr_Comp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr, "Comp");
+            NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr, "Length");
+            NativeFieldInfoPtr_SegmentWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr, "SegmentWidth");
+            NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<SegmentSort<T, U>>.NativeClassPtr, "Execute");
+        }
+
         public unsafe U Comp
         {
             get

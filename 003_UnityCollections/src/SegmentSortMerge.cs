@@ -28,6 +28,17 @@ public static partial class NativeSortExtension
 
         private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
 
+        static SegmentSortMerge()
+        {
+            Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr = IL2CPP.MakeGenericClass(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeSortExtension"), "SegmentSortMerge`2"), Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<U>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr);
+            NativeFieldInfoPtr_Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr, "Data");
+            NativeFieldInfoPtr_Comp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr, "Comp");
+            NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr, "Length");
+            NativeFieldInfoPtr_SegmentWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr, "SegmentWidth");
+            NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<SegmentSortMerge<T, U>>.NativeClassPtr, "Execute");
+        }
+
         [CallerCount(0)]
         public unsafe void Execute()
         {

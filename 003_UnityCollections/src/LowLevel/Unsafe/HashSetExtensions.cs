@@ -100,6 +100,48 @@ public static class HashSetExtensions
 
     private static readonly nint NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0;
 
+    static HashSetExtensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections.LowLevel.Unsafe", "HashSetExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList128Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList128Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList128Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList32Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList32Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList32Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList4096Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList4096Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList4096Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList512Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList512Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList512Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList64Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList64Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList64Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "NativeArray`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "NativeArray`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "NativeArray`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "NativeHashSet`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "NativeHashSet`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "NativeHashSet`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "NativeList`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "NativeList`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "NativeList`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "UnsafeList`1");
+    }
+
     /// <summary>
     /// The method-info pointer for ExceptWith with a NativeHashSet receiver and an UnsafeHashSet
     /// argument. A static field in a generic class exists once per closed type argument, so Pointer
@@ -109,6 +151,11 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -119,6 +166,11 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -127,6 +179,11 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
 
@@ -138,16 +195,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -158,16 +230,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -177,16 +264,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -195,16 +297,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -213,16 +330,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -231,16 +363,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -249,16 +396,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -268,16 +430,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -286,16 +463,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -304,16 +496,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -322,16 +529,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
