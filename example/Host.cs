@@ -16,6 +16,7 @@ namespace Example
                 if (started)
                     return;
                 SetUpPart001();
+                SetUpPart003();
                 SetUpPart005();
                 started = true;
             }

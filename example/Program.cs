@@ -3,6 +3,8 @@
  */
 using System;
 using Il2CppInterop.Runtime;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 
@@ -29,6 +31,60 @@ namespace Example
             Console.WriteLine($"002 AsyncOperationStatus: {AsyncOperationStatus.None}={(int)AsyncOperationStatus.None}, {AsyncOperationStatus.Succeeded}={(int)AsyncOperationStatus.Succeeded}, {AsyncOperationStatus.Failed}={(int)AsyncOperationStatus.Failed}");
             Console.WriteLine($"002 AssetLoadMode: {AssetLoadMode.RequestedAssetAndDependencies}={(int)AssetLoadMode.RequestedAssetAndDependencies}, {AssetLoadMode.AllPackedAssetsAndDependencies}={(int)AssetLoadMode.AllPackedAssetsAndDependencies}");
             Console.WriteLine($"002 ProviderBehaviourFlags: {ProviderBehaviourFlags.None}={(int)ProviderBehaviourFlags.None}, {ProviderBehaviourFlags.CanProvideWithFailedDependencies}={(int)ProviderBehaviourFlags.CanProvideWithFailedDependencies}");
+
+            var set = Host.NewContainer<NativeHashSet<int>>(8, 1, 2, 3);
+            set.UnionWith(Host.NewContainer<NativeArray<int>>(2, 3, 4));
+            Console.WriteLine($"003 NativeHashSet {{1,2,3}}.UnionWith(NativeArray {{3,4}}): {{{string.Join(",", Host.Items(set))}}}");
+            set.IntersectWith(Host.NewContainer<NativeList<int>>(3, 2, 3, 4));
+            Console.WriteLine($"003 .IntersectWith(NativeList {{2,3,4}}): {{{string.Join(",", Host.Items(set))}}}");
+            set.ExceptWith(Host.NewContainer<FixedList32Bytes<int>>(1, 3));
+            Console.WriteLine($"003 .ExceptWith(FixedList32Bytes {{3}}): {{{string.Join(",", Host.Items(set))}}}");
+            set.UnionWith(Host.NewContainer<NativeHashSet<int>>(2, 7, 8));
+            Console.WriteLine($"003 .UnionWith(NativeHashSet {{7,8}}): {{{string.Join(",", Host.Items(set))}}}");
+            var unsafeSet = Host.NewContainer<UnsafeHashSet<int>>(4, 5, 6);
+            unsafeSet.UnionWith(Host.NewContainer<UnsafeList<int>>(2, 6, 7));
+            Console.WriteLine($"003 UnsafeHashSet {{5,6}}.UnionWith(UnsafeList {{6,7}}): {{{string.Join(",", Host.Items(unsafeSet))}}}");
+            try
+            {
+                Host.NewContainer<NativeHashSet<int>>(1, 1).UnionWith(Host.NewContainer<UnsafeHashSet<int>>(1, 2));
+            }
+            catch (Il2CppException e)
+            {
+                Console.WriteLine($"003 a full NativeHashSet {{1}}.UnionWith(UnsafeHashSet {{2}}): Il2CppException \"{e.Message}\"");
+            }
+
+            var array = Host.NewContainer<NativeArray<int>>(3, 3, 1, 2);
+            array.Sort();
+            var list = Host.NewContainer<NativeList<int>>(3, 3, 1, 2);
+            list.Sort();
+            var unsafeList = Host.NewContainer<UnsafeList<int>>(3, 3, 1, 2);
+            unsafeList.Sort();
+            var slice = Host.NewContainer<NativeSlice<int>>(3, 3, 1, 2);
+            slice.Sort();
+            Console.WriteLine($"003 Sort of 3,1,2: NativeArray {string.Join(",", Host.Items(array))}, NativeList {string.Join(",", Host.Items(list))}, UnsafeList {string.Join(",", Host.Items(unsafeList))}, NativeSlice {string.Join(",", Host.Items(slice))}");
+            Console.WriteLine($"003 SortJob of a NativeList 5,4: job over {string.Join(",", Host.JobItems(Host.NewContainer<NativeList<int>>(2, 5, 4).SortJob()))}");
+
+            var segments = Host.NewSegmentSort(2, 4, 3, 2, 1);
+            segments.SegmentWidth = 1;
+            Console.WriteLine($"003 SegmentSort Length {segments.Length}, SegmentWidth set to {Host.SegmentFields(segments).SegmentWidth}, Comp {IL2CPP.ClassName(IL2CPP.il2cpp_object_get_class(segments.Comp.Pointer))}");
+            var merge = Host.NewSegmentSortMerge(2, 3, 4, 1, 2);
+            merge.Execute();
+            Console.WriteLine($"003 SegmentSortMerge of 3,4|1,2 in segments of 2: {string.Join(",", Host.SegmentFields(merge).Items)}");
+
+            var reference = Host.NewReference(1, 42);
+            reference.Dispose();
+            Console.WriteLine($"003 NativeReferenceDispose.Dispose: data still allocated {Host.IsAllocated(reference.m_Data)}");
+            try
+            {
+                reference.Dispose();
+            }
+            catch (Il2CppException e)
+            {
+                Console.WriteLine($"003 NativeReferenceDispose.Dispose again: Il2CppException \"{e.Message}\"");
+            }
+            var job = new NativeReferenceDisposeJob { Data = Host.NewReference(2, 7) };
+            job.Execute();
+            Console.WriteLine($"003 NativeReferenceDisposeJob.Execute: data still allocated {Host.IsAllocated(job.Data.m_Data)}");
 
             foreach (var text in new[] { "Start", "Quit", null })
                 Console.WriteLine($"005 ITextElement.text of a label holding {text ?? "null"}: {Host.NewLabel(text).text ?? "null"}");
