@@ -177,17 +177,18 @@ namespace Example
         /// <summary>A native segment sort over the given items in segments of that width.</summary>
         public static NativeSortExtension.SegmentSort<int, NativeSortExtension.DefaultComparer<int>> NewSegmentSort(int width, params int[] items)
         {
+            Start();
             return new NativeSortExtension.SegmentSort<int, NativeSortExtension.DefaultComparer<int>>(NewSegmentJob(segmentSortClass, width, items));
         }
 
         public static NativeSortExtension.SegmentSortMerge<int, NativeSortExtension.DefaultComparer<int>> NewSegmentSortMerge(int width, params int[] items)
         {
+            Start();
             return new NativeSortExtension.SegmentSortMerge<int, NativeSortExtension.DefaultComparer<int>>(NewSegmentJob(segmentSortMergeClass, width, items));
         }
 
         private static IntPtr NewSegmentJob(IntPtr klass, int width, int[] items)
         {
-            Start();
             var job = IL2CPP.il2cpp_object_new(klass);
             var data = (int*)Marshal.AllocHGlobal(items.Length * sizeof(int));
             items.CopyTo(new Span<int>(data, items.Length));
