@@ -53,6 +53,36 @@ public static class HashSetExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0;
 	private static readonly IntPtr NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0;
 
+	static HashSetExtensions()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "HashSetExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList128Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList128Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList128Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList32Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList32Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList32Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList4096Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList4096Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList4096Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList512Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList512Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList512Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "FixedList64Bytes`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "FixedList64Bytes`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "FixedList64Bytes`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "NativeArray`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "NativeArray`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "NativeArray`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "NativeHashSet`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "NativeHashSet`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "NativeHashSet`1");
+		NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "NativeList`1");
+		NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "NativeList`1");
+		NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "NativeList`1");
+	}
+
 	/// <summary>
 	/// ExceptWith for a FixedList128Bytes&lt;T&gt;. T chooses which closed store class supplies the
 	/// native handle; the new() constraint is only declared, as nothing in the body creates a T.
@@ -76,7 +106,7 @@ public static class HashSetExtensions
 		// The instance argument is IntPtr.Zero because the target is static, and its void result
 		// carries nothing back. The handle is read from the store class closed over this call's T,
 		// so every element type uses its own slot.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		// Must come after the invoke and before returning: a native exception is only recorded in
 		// exc, so without this line a failed call would return as if it had worked.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -95,7 +125,7 @@ public static class HashSetExtensions
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		// Slot order is fixed by parameter position, not by type: swapping the two assignments
 		// above would hand the native method the list where it reads the set.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -110,7 +140,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -128,7 +158,7 @@ public static class HashSetExtensions
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		// Each overload reads its own store class, so a handle written for one list type or
 		// operation is never picked up by another.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -143,7 +173,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -160,7 +190,7 @@ public static class HashSetExtensions
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		// The store class name is the only link from this wrapper to its native method; naming
 		// another operation's store here would compile and run that operation instead.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -175,7 +205,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -192,7 +222,7 @@ public static class HashSetExtensions
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		// The handle comes from the IntersectWith store for the 4096-byte list, closed over this
 		// call's T.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -207,7 +237,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -222,7 +252,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -237,7 +267,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -252,7 +282,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -269,7 +299,7 @@ public static class HashSetExtensions
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		// The ExceptWith store for the 64-byte list is closed over T here, so calls with int and
 		// with float elements read two different handles.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -284,7 +314,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -299,7 +329,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -314,7 +344,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -331,7 +361,7 @@ public static class HashSetExtensions
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		// Reads the IntersectWith store for NativeArray, a different class from the NativeList and
 		// NativeHashSet stores below, so each has its own per-T handle.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -346,7 +376,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -361,7 +391,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -377,7 +407,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -392,7 +422,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -407,7 +437,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -422,7 +452,7 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -437,9 +467,9 @@ public static class HashSetExtensions
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)container));
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
-		// Uses the UnionWith store for NativeList closed over T; as a static field that is never
-		// set here, Pointer reads IntPtr.Zero until something writes it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+		// Uses the UnionWith store for NativeList closed over T, whose static constructor sets
+		// Pointer on first use.
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -451,10 +481,15 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>
 	{
 		/// <summary>
-		/// A plain static field read directly by the wrapper on each call; as a static IntPtr it
-		/// starts as IntPtr.Zero.
+		/// A plain static field read directly by the wrapper on each call; the static constructor
+		/// below sets it once per T.
 		/// </summary>
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -464,6 +499,11 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -473,6 +513,11 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -482,16 +527,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -501,16 +561,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -519,16 +594,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -538,16 +628,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -557,16 +662,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -576,16 +696,31 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -594,11 +729,21 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -608,5 +753,10 @@ public static class HashSetExtensions
 	private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 }

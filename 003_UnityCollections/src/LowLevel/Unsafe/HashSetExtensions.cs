@@ -100,6 +100,48 @@ public static class HashSetExtensions
 
     private static readonly nint NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0;
 
+    static HashSetExtensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections.LowLevel.Unsafe", "HashSetExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "NativeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "NativeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "NativeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList128Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList128Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList128Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList32Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList32Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList32Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList4096Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList4096Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList4096Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList512Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList512Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList512Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "FixedList64Bytes`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "FixedList64Bytes`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "FixedList64Bytes`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "NativeArray`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "NativeArray`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "NativeArray`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "NativeHashSet`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "NativeHashSet`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "NativeHashSet`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "NativeList`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "NativeList`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "NativeList`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "UnsafeHashSet`1");
+        NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "ExceptWith", "UnsafeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "IntersectWith", "UnsafeHashSet`1", "UnsafeList`1");
+        NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "UnionWith", "UnsafeHashSet`1", "UnsafeList`1");
+    }
+
     /// <summary>
     /// The method-info pointer for ExceptWith with a NativeHashSet receiver and an UnsafeHashSet
     /// argument. A static field in a generic class exists once per closed type argument, so Pointer
@@ -109,6 +151,11 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -119,6 +166,11 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -127,6 +179,11 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
 
@@ -138,16 +195,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -158,16 +230,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -177,16 +264,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -195,16 +297,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -213,16 +330,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -231,16 +363,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -249,16 +396,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -268,16 +430,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -286,16 +463,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -304,16 +496,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -322,16 +529,31 @@ public static class HashSetExtensions
     private sealed class MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>
     {
         internal static nint Pointer;
+
+        static MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0()
+        {
+            Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
     }
 
     /// <summary>
@@ -356,7 +578,7 @@ public static class HashSetExtensions
         // The call is static, so the instance pointer is IntPtr.Zero. The method info comes from
         // the store closed over this call's T, so each element type resolves its own native
         // method.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         // A nonzero exception pointer is turned into a thrown managed exception, so a native
         // failure reaches the caller instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -375,7 +597,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         // This must start at zero so that a call that raises nothing is not reported as a failure.
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         // Native errors are rethrown here, after the native call has finished.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -392,7 +614,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // The result pointer is not read, since the native method returns nothing to pass on.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -409,7 +631,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the ExceptWith store for the list argument, closed over T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -426,7 +648,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -441,7 +663,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native failure as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -460,7 +682,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Uses the 128-byte fixed-list ExceptWith store for T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -475,7 +697,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -490,7 +712,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -507,7 +729,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the 32-byte fixed-list ExceptWith store closed over T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -522,7 +744,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -536,7 +758,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         // A native exception is surfaced only after the invoke returns.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -553,7 +775,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the 4096-byte fixed-list ExceptWith store.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -567,7 +789,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -582,7 +804,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -597,7 +819,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the 512-byte fixed-list ExceptWith store closed over T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -612,7 +834,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -626,7 +848,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -641,7 +863,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -655,7 +877,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -670,7 +892,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -686,7 +908,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the NativeArray ExceptWith store for this T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -700,7 +922,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -715,7 +937,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -732,7 +954,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -746,7 +968,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -761,7 +983,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -776,7 +998,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the NativeList ExceptWith store closed over T.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -790,7 +1012,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -805,7 +1027,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -822,7 +1044,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -836,7 +1058,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -850,7 +1072,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native failure before returning to the caller.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -868,7 +1090,7 @@ public static class HashSetExtensions
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
         // Reads the UnsafeList ExceptWith store for the UnsafeHashSet receiver.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -882,7 +1104,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -897,7 +1119,7 @@ public static class HashSetExtensions
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
         // A nonzero exception pointer left by the native union is thrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
