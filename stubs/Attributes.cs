@@ -44,12 +44,3 @@ namespace Il2CppInterop.Runtime.Attributes
     internal static class Namespace { }
 }
 
-namespace Il2CppInterop.Runtime.Runtime
-{
-    internal static class Namespace { }
-}
-
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays
-{
-    internal static class Namespace { }
-}

@@ -6,6 +6,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime
 {

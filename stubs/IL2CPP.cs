@@ -295,10 +295,12 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out Il2CppException exc)
+        /// <summary>As above, the native exception coming back as a managed one; generic, so that a
+        /// caller's "out var" takes the pointer form.</summary>
+        public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, out TException exc) where TException : Il2CppException
         {
             var result = il2cpp_runtime_invoke(method, obj, param, out IntPtr raised);
-            exc = raised == IntPtr.Zero ? null : new Il2CppException(raised);
+            exc = raised == IntPtr.Zero ? null : (TException)new Il2CppException(raised);
             return result;
         }
 

@@ -27,7 +27,7 @@ namespace Il2CppInterop.Runtime
         }
     }
 
-    public sealed class Il2CppException : Exception
+    public class Il2CppException : Exception
     {
         public Il2CppException(IntPtr exception) : base(IL2CPP.ExceptionMessage(exception))
         {
@@ -48,7 +48,10 @@ namespace Il2CppInterop.Runtime
                 throw returnedException;
         }
     }
+}
 
+namespace Il2CppInterop.Runtime.Runtime
+{
     public static class Il2CppObjectPool
     {
         private static readonly ConcurrentDictionary<Type, Func<IntPtr, object>> Factories = new ConcurrentDictionary<Type, Func<IntPtr, object>>();
@@ -69,6 +72,8 @@ namespace Il2CppInterop.Runtime
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
+    using Il2CppInterop.Runtime.Runtime;
+
     public class Il2CppObjectBase
     {
         public Il2CppObjectBase(IntPtr pointer)

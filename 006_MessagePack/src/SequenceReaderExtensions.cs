@@ -52,6 +52,26 @@ public static class SequenceReaderExtensions
 
 	private static readonly nint NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_Double_0;
 
+	static SequenceReaderExtensions()
+	{
+		nint nativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "SequenceReaderExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_TryRead_Internal_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryRead", "SequenceReader`1&", "T&");
+		NativeMethodInfoPtr_TryReadMultisegment_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadMultisegment", "SequenceReader`1&", "T&");
+		NativeMethodInfoPtr_TryRead_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_SByte_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryRead", "SequenceReader`1&", "SByte&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_Int16_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "Int16&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_UInt16_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "UInt16&");
+		NativeMethodInfoPtr_TryReadReverseEndianness_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_Int16_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadReverseEndianness", "SequenceReader`1&", "Int16&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_Int32_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "Int32&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_UInt32_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "UInt32&");
+		NativeMethodInfoPtr_TryReadReverseEndianness_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_Int32_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadReverseEndianness", "SequenceReader`1&", "Int32&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_Int64_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "Int64&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_UInt64_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "UInt64&");
+		NativeMethodInfoPtr_TryReadReverseEndianness_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_Int64_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadReverseEndianness", "SequenceReader`1&", "Int64&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_Single_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "Single&");
+		NativeMethodInfoPtr_TryReadBigEndian_Public_Static_Boolean_byref_SequenceReader_1_Byte_byref_Double_0 = IL2CPP.GetIl2CppMethodBySignature(nativeClassPtr, "TryReadBigEndian", "SequenceReader`1&", "Double&");
+	}
+
 	/// <summary>
 	/// Static fields of a generic class are separate for each closed type. So this holder's Pointer
 	/// for T = int and its Pointer for T = long are two distinct handles, one for each
@@ -60,6 +80,11 @@ public static class SequenceReaderExtensions
 	private sealed class MethodInfoStoreGeneric_TryReadMultisegment_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_TryReadMultisegment_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_TryReadMultisegment_Private_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -69,5 +94,10 @@ public static class SequenceReaderExtensions
 	private sealed class MethodInfoStoreGeneric_TryRead_Internal_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_TryRead_Internal_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_TryRead_Internal_Static_Boolean_byref_SequenceReader_1_Byte_byref_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 }

@@ -85,6 +85,18 @@ namespace Nerdbank.Streams
             Argument(condition, parameterName, message, new Il2CppReferenceArray<Il2CppSystem.Object>(args));
         }
 
+        public static unsafe void Argument(bool condition, string parameterName, string message, Il2CppReferenceArray<Il2CppSystem.Object> args)
+        {
+            nint* arguments = stackalloc nint[4];
+            arguments[0] = (nint)(&condition);
+            arguments[1] = IL2CPP.ManagedStringToIl2Cpp(parameterName);
+            arguments[2] = IL2CPP.ManagedStringToIl2Cpp(message);
+            arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(args);
+            nint exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Argument_Public_Static_Void_Boolean_String_String_Il2CppReferenceArray_1_Object_0, 0, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// Being generic, this class gets a separate static Pointer for each type argument T, which
         /// its static constructor computes once on first use.
