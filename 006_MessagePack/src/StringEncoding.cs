@@ -25,6 +25,14 @@ public static class StringEncoding
 
 	private static readonly nint NativeMethodInfoPtr_GetString_Internal_Static_String_Encoding_ReadOnlySpan_1_Byte_0;
 
+	static StringEncoding()
+	{
+		nint nativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StringEncoding");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeFieldInfoPtr_UTF8 = IL2CPP.GetIl2CppField(nativeClassPtr, "UTF8");
+		NativeMethodInfoPtr_GetString_Internal_Static_String_Encoding_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethodByName(nativeClassPtr, "GetString");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 925118, XrefRangeEnd = 925124, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string GetString(this Encoding encoding, Il2CppSystem.ReadOnlySpan<byte> bytes)

@@ -33,6 +33,16 @@ public static class Utilities
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_MessagePackWriter_IAsyncResult_0;
 
+		static GetWriterBytesAction()
+		{
+			Il2CppClassPointerStore<GetWriterBytesAction<TArg>>.NativeClassPtr = IL2CPP.MakeGenericClass(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "Utilities"), "GetWriterBytesAction`1"), Il2CppClassPointerStore<TArg>.NativeClassPtr);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetWriterBytesAction<TArg>>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<GetWriterBytesAction<TArg>>.NativeClassPtr, ".ctor");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_MessagePackWriter_TArg_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<GetWriterBytesAction<TArg>>.NativeClassPtr, "Invoke");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_MessagePackWriter_TArg_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<GetWriterBytesAction<TArg>>.NativeClassPtr, "BeginInvoke");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_MessagePackWriter_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<GetWriterBytesAction<TArg>>.NativeClassPtr, "EndInvoke");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void EndInvoke(ref MessagePackWriter writer, Il2CppSystem.IAsyncResult result)
@@ -64,6 +74,15 @@ public static class Utilities
 
 	private static readonly nint NativeMethodInfoPtr_GetMemoryCheckResult_Internal_Static_Memory_1_T_IBufferWriter_1_T_Int32_0;
 
+	static Utilities()
+	{
+		nint nativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "Utilities");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeFieldInfoPtr_IsMono = IL2CPP.GetIl2CppField(nativeClassPtr, "IsMono");
+		NativeMethodInfoPtr_GetWriterBytes_Internal_Static_Il2CppStructArray_1_Byte_TArg_GetWriterBytesAction_1_TArg_SequencePool_0 = IL2CPP.GetIl2CppMethodByName(nativeClassPtr, "GetWriterBytes");
+		NativeMethodInfoPtr_GetMemoryCheckResult_Internal_Static_Memory_1_T_IBufferWriter_1_T_Int32_0 = IL2CPP.GetIl2CppMethodByName(nativeClassPtr, "GetMemoryCheckResult");
+	}
+
 	/// <summary>
 	/// The native static bool is copied directly into a managed bool. There is no setter, so
 	/// managed code can only read the flag.
@@ -85,6 +104,11 @@ public static class Utilities
 	private sealed class MethodInfoStoreGeneric_GetWriterBytes_Internal_Static_Il2CppStructArray_1_Byte_TArg_GetWriterBytesAction_1_TArg_SequencePool_0<TArg>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_GetWriterBytes_Internal_Static_Il2CppStructArray_1_Byte_TArg_GetWriterBytesAction_1_TArg_SequencePool_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_GetWriterBytes_Internal_Static_Il2CppStructArray_1_Byte_TArg_GetWriterBytesAction_1_TArg_SequencePool_0, Il2CppClassPointerStore<TArg>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>
@@ -93,5 +117,10 @@ public static class Utilities
 	private sealed class MethodInfoStoreGeneric_GetMemoryCheckResult_Internal_Static_Memory_1_T_IBufferWriter_1_T_Int32_0<T>
 	{
 		internal static nint Pointer;
+
+		static MethodInfoStoreGeneric_GetMemoryCheckResult_Internal_Static_Memory_1_T_IBufferWriter_1_T_Int32_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_GetMemoryCheckResult_Internal_Static_Memory_1_T_IBufferWriter_1_T_Int32_0, Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 }
