@@ -19,6 +19,7 @@ namespace Example
                 SetUpPart003();
                 SetUpPart004();
                 SetUpPart005();
+                SetUpPart006();
                 SetUpPart007();
                 started = true;
             }

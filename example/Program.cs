@@ -2,7 +2,11 @@
  * The start: plays the host and runs each job of the built parts once, printing what comes back.
  */
 using System;
+using System.Text;
 using Il2CppInterop.Runtime;
+using MessagePack;
+using MessagePack.Internal;
+using MessagePack.LZ4;
 using UniRx.Diagnostics;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
@@ -102,6 +106,23 @@ namespace Example
 
             foreach (var text in new[] { "Start", "Quit", null })
                 Console.WriteLine($"005 ITextElement.text of a label holding {text ?? "null"}: {Host.NewLabel(text).text ?? "null"}");
+
+            var writer = new MessagePackWriter(Host.NewBufferWriter());
+            writer.WriteNil();
+            writer.Write("abc");
+            writer.WriteRaw(Host.NewReadOnlySpan(1, 2));
+            writer.Flush();
+            Console.WriteLine($"006 MessagePackWriter nil, \"abc\", raw 01 02: {Convert.ToHexString(Host.Bytes(writer.FlushAndGetArray()))}");
+            var encoded = Host.NewSpan(32);
+            var encodedLength = LZ4Codec.Encode(Host.NewReadOnlySpan(Encoding.ASCII.GetBytes("hello")), encoded);
+            var decoded = Host.NewSpan(32);
+            var decodedLength = LZ4Codec.Decode(Host.NewReadOnlySpan(Host.SpanBytes(encoded)[..encodedLength]), decoded);
+            Console.WriteLine($"006 LZ4Codec \"hello\": encoded {encodedLength} bytes {Convert.ToHexString(Host.SpanBytes(encoded)[..encodedLength])}, decoded {decodedLength} bytes \"{Encoding.ASCII.GetString(Host.SpanBytes(decoded)[..decodedLength])}\"");
+            var abc = Host.NewReadOnlySpan(Encoding.ASCII.GetBytes("abc"));
+            Console.WriteLine($"006 FarmHash \"abc\": Hash32 {FarmHash.Hash32(abc):X8}, Hash64 {FarmHash.Hash64(abc):X16}");
+            Console.WriteLine($"006 SafeBitConverter 01..08: ToInt64 {SafeBitConverter.ToInt64(Host.NewReadOnlySpan(1, 2, 3, 4, 5, 6, 7, 8)):X16}, 34 12: ToUInt16 {SafeBitConverter.ToUInt16(Host.NewReadOnlySpan(0x34, 0x12)):X4}");
+            Console.WriteLine($"006 StringEncoding.UTF8.GetString: \"{StringEncoding.UTF8.GetString(Host.NewReadOnlySpan(Encoding.UTF8.GetBytes("h\u00e9llo")))}\"");
+            Console.WriteLine($"006 FormatterNotRegisteredException: \"{new Il2CppException(new FormatterNotRegisteredException("no formatter for Foo").Pointer).Message}\"");
 
             var subscription = Host.NewLogEntryStream(false).LogToUnityDebug();
             subscription.Dispose();

@@ -1,0 +1,181 @@
+/*
+ * The host's side for part 006. A span is a value holding a pointer to its bytes and its length;
+ * a buffer writer is a native object whose "pending" and "written" fields hold byte arrays. The
+ * writer's bodies append the MessagePack encoding of their value to its buffer writer's pending
+ * bytes and Flush moves them to the written ones; LZ4 Encode writes a block of one literal run and
+ * Decode reads it back; the hashes are FNV-1a; the bit converter reads little-endian; GetString
+ * decodes UTF-8; the exception's constructor stores its message.
+ */
+using System;
+using System.Text;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppSystem.Buffers;
+using NativeReadOnlySpan = Il2CppSystem.ReadOnlySpan<byte>;
+using NativeSpan = Il2CppSystem.Span<byte>;
+using MessagePack;
+using MessagePack.Internal;
+using MessagePack.LZ4;
+
+namespace Example
+{
+    public static unsafe partial class Host
+    {
+        private static IntPtr bufferWriterClass;
+
+        private static void SetUpPart006()
+        {
+            DeclareFields(Il2CppClassPointerStore<NativeReadOnlySpan>.NativeClassPtr, "_pointer", "_length");
+            DeclareFields(Il2CppClassPointerStore<NativeSpan>.NativeClassPtr, "_pointer", "_length");
+            bufferWriterClass = DeclareFields(IL2CPP.GetIl2CppClass("MessagePack.dll", "Nerdbank.Streams", "Sequence`1"), "pending", "written");
+            DeclareFields(Il2CppClassPointerStore<FormatterNotRegisteredException>.NativeClassPtr, "_message");
+
+            var writer = Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr;
+            IL2CPP.RegisterMethodBody(writer, 100663687, (self, args) => { *(IntPtr*)ValueField(self, writer, "writer") = args[0]; return IntPtr.Zero; });
+            IL2CPP.RegisterMethodBody(writer, 100663695, (self, args) => Append(self, 0xC0));
+            IL2CPP.RegisterMethodBody(writer, 100663730, (self, args) =>
+            {
+                var utf8 = Encoding.UTF8.GetBytes(IL2CPP.Il2CppStringToManaged(args[0]));
+                return Append(self, utf8.Length < 32 ? new[] { (byte)(0xA0 | utf8.Length) } : new byte[] { 0xD9, (byte)utf8.Length }, utf8);
+            });
+            IL2CPP.RegisterMethodBody(writer, 100663696, (self, args) => Append(self, SpanBytes(args[0])));
+            IL2CPP.RegisterMethodBody(writer, 100663694, (self, args) => Flush(self));
+            IL2CPP.RegisterMethodBody(writer, 100663739, (self, args) =>
+            {
+                Flush(self);
+                return *(IntPtr*)FieldAddress(*(IntPtr*)ValueField(self, writer, "writer"), "written");
+            });
+
+            var lz4 = Il2CppClassPointerStore<LZ4Codec>.NativeClassPtr;
+            IL2CPP.RegisterMethodBody(lz4, 100664034, (_, args) =>
+            {
+                var input = SpanBytes(args[0]);
+                var block = new byte[1 + (input.Length >= 15 ? (input.Length - 15) / 255 + 1 : 0) + input.Length];
+                block[0] = (byte)(Math.Min(input.Length, 15) << 4);
+                var at = 1;
+                for (var rest = input.Length - 15; rest >= 0; rest -= 255)
+                    block[at++] = (byte)Math.Min(rest, 255);
+                input.CopyTo(block, at);
+                return IL2CPP.Box(WriteSpan(args[1], block));
+            });
+            IL2CPP.RegisterMethodBody(lz4, 100664035, (_, args) =>
+            {
+                var block = SpanBytes(args[0]);
+                int length = block[0] >> 4, at = 1;
+                if (length == 15)
+                    do length += block[at]; while (block[at++] == 255);
+                return IL2CPP.Box(WriteSpan(args[1], block.AsSpan(at, length).ToArray()));
+            });
+
+            var farmHash = Il2CppClassPointerStore<FarmHash>.NativeClassPtr;
+            IL2CPP.RegisterMethodBody(farmHash, 100664120, (_, args) =>
+            {
+                var hash = 2166136261u;
+                foreach (var b in SpanBytes(args[0]))
+                    hash = (hash ^ b) * 16777619u;
+                return IL2CPP.Box(hash);
+            });
+            IL2CPP.RegisterMethodBody(farmHash, 100664129, (_, args) =>
+            {
+                var hash = 14695981039346656037ul;
+                foreach (var b in SpanBytes(args[0]))
+                    hash = (hash ^ b) * 1099511628211ul;
+                return IL2CPP.Box(hash);
+            });
+
+            var bitConverter = Il2CppClassPointerStore<SafeBitConverter>.NativeClassPtr;
+            IL2CPP.RegisterMethodBody(bitConverter, 100663764, (_, args) => IL2CPP.Box(BitConverter.ToInt64(SpanBytes(args[0]))));
+            IL2CPP.RegisterMethodBody(bitConverter, 100663766, (_, args) => IL2CPP.Box(BitConverter.ToUInt16(SpanBytes(args[0]))));
+
+            var stringEncoding = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StringEncoding");
+            var utf8Encoding = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "UTF8Encoding"));
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(stringEncoding, "UTF8"), &utf8Encoding);
+            IL2CPP.RegisterMethodBody(stringEncoding, "GetString", (_, args) => IL2CPP.ManagedStringToIl2Cpp(Encoding.UTF8.GetString(SpanBytes(args[1]))));
+
+            IL2CPP.RegisterMethodBody(Il2CppClassPointerStore<FormatterNotRegisteredException>.NativeClassPtr, 100663391, (self, args) =>
+            {
+                *(IntPtr*)FieldAddress(self, "_message") = args[0];
+                return IntPtr.Zero;
+            });
+        }
+
+        /// <summary>The address of a field in a value's unboxed data.</summary>
+        private static IntPtr ValueField(IntPtr value, IntPtr klass, string name)
+        {
+            return value + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, name)) - IL2CPP.ObjectHeaderSize;
+        }
+
+        private static byte[] SpanBytes(IntPtr span)
+        {
+            var klass = Il2CppClassPointerStore<NativeReadOnlySpan>.NativeClassPtr;
+            return new ReadOnlySpan<byte>((void*)*(IntPtr*)ValueField(span, klass, "_pointer"), *(int*)ValueField(span, klass, "_length")).ToArray();
+        }
+
+        private static int WriteSpan(IntPtr span, byte[] bytes)
+        {
+            var klass = Il2CppClassPointerStore<NativeSpan>.NativeClassPtr;
+            if (bytes.Length > *(int*)ValueField(span, klass, "_length"))
+                throw new NativeThrow("Destination is too short.");
+            bytes.CopyTo(new Span<byte>((void*)*(IntPtr*)ValueField(span, klass, "_pointer"), bytes.Length));
+            return bytes.Length;
+        }
+
+        public static byte[] Bytes(Il2CppStructArray<byte> array)
+        {
+            var bytes = new byte[array.Length];
+            for (var i = 0; i < bytes.Length; i++)
+                bytes[i] = array[i];
+            return bytes;
+        }
+
+        private static IntPtr Append(IntPtr writer, params byte[][] parts)
+        {
+            var bufferWriter = *(IntPtr*)ValueField(writer, Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr, "writer");
+            var pending = (IntPtr*)FieldAddress(bufferWriter, "pending");
+            var bytes = *pending == IntPtr.Zero ? Array.Empty<byte>() : Bytes(new Il2CppStructArray<byte>(*pending));
+            foreach (var part in parts)
+                bytes = [.. bytes, .. part];
+            *pending = new Il2CppStructArray<byte>(bytes).Pointer;
+            return IntPtr.Zero;
+        }
+
+        private static IntPtr Append(IntPtr writer, byte value) => Append(writer, new[] { value });
+
+        private static IntPtr Flush(IntPtr writer)
+        {
+            var bufferWriter = *(IntPtr*)ValueField(writer, Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr, "writer");
+            var pending = (IntPtr*)FieldAddress(bufferWriter, "pending");
+            var written = (IntPtr*)FieldAddress(bufferWriter, "written");
+            var bytes = *written == IntPtr.Zero ? Array.Empty<byte>() : Bytes(new Il2CppStructArray<byte>(*written));
+            if (*pending != IntPtr.Zero)
+                bytes = [.. bytes, .. Bytes(new Il2CppStructArray<byte>(*pending))];
+            *written = new Il2CppStructArray<byte>(bytes).Pointer;
+            *pending = IntPtr.Zero;
+            return IntPtr.Zero;
+        }
+
+        /// <summary>A buffer writer of bytes, empty.</summary>
+        public static IBufferWriter<byte> NewBufferWriter()
+        {
+            Start();
+            return new IBufferWriter<byte>(IL2CPP.il2cpp_object_new(bufferWriterClass));
+        }
+
+        /// <summary>A span over a native copy of the bytes.</summary>
+        public static NativeReadOnlySpan NewReadOnlySpan(params byte[] bytes) => new NativeReadOnlySpan(NewSpanValue(Il2CppClassPointerStore<NativeReadOnlySpan>.NativeClassPtr, bytes));
+
+        /// <summary>A span over length native zero bytes.</summary>
+        public static NativeSpan NewSpan(int length) => new NativeSpan(NewSpanValue(Il2CppClassPointerStore<NativeSpan>.NativeClassPtr, new byte[length]));
+
+        private static IntPtr NewSpanValue(IntPtr klass, byte[] bytes)
+        {
+            Start();
+            var span = IL2CPP.il2cpp_object_new(klass);
+            *(IntPtr*)FieldAddress(span, "_pointer") = new Il2CppStructArray<byte>(bytes).Pointer + IL2CPP.ArrayDataOffset;
+            *(int*)FieldAddress(span, "_length") = bytes.Length;
+            return span;
+        }
+
+        public static byte[] SpanBytes(NativeSpan span) => SpanBytes(IL2CPP.il2cpp_object_unbox(span.Pointer));
+    }
+}

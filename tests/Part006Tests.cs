@@ -1,0 +1,55 @@
+using System.Text;
+using Example;
+using Il2CppInterop.Runtime;
+using MessagePack;
+using MessagePack.Internal;
+using MessagePack.LZ4;
+using Xunit;
+
+public class Part006Tests
+{
+    [Fact]
+    public void TheWriterEncodesEachValueAndFlushAndGetArrayReturnsTheBytes()
+    {
+        var writer = new MessagePackWriter(Host.NewBufferWriter());
+        writer.WriteNil();
+        writer.Write("abc");
+        writer.WriteRaw(Host.NewReadOnlySpan(1, 2));
+        writer.Flush();
+        writer.WriteNil();
+        Assert.Equal(new byte[] { 0xC0, 0xA3, (byte)'a', (byte)'b', (byte)'c', 1, 2, 0xC0 }, Host.Bytes(writer.FlushAndGetArray()));
+    }
+
+    [Fact]
+    public void Lz4EncodeThenDecodeReturnTheNativeLengthsAndBytes()
+    {
+        var input = Encoding.ASCII.GetBytes("a block longer than fifteen bytes");
+        var encoded = Host.NewSpan(64);
+        var length = LZ4Codec.Encode(Host.NewReadOnlySpan(input), encoded);
+        Assert.Equal(input.Length + 2, length);
+        Assert.Equal(new byte[] { 0xF0, (byte)(input.Length - 15) }, Host.SpanBytes(encoded)[..2]);
+        var decoded = Host.NewSpan(64);
+        Assert.Equal(input.Length, LZ4Codec.Decode(Host.NewReadOnlySpan(Host.SpanBytes(encoded)[..length]), decoded));
+        Assert.Equal(input, Host.SpanBytes(decoded)[..input.Length]);
+        Assert.Throws<Il2CppException>(() => LZ4Codec.Decode(Host.NewReadOnlySpan(Host.SpanBytes(encoded)[..length]), Host.NewSpan(4)));
+    }
+
+    [Fact]
+    public void HashesConvertersAndGetStringReturnWhatTheNativeSideComputed()
+    {
+        var abc = Host.NewReadOnlySpan((byte)'a', (byte)'b', (byte)'c');
+        Assert.Equal(0x1A47E90Bu, FarmHash.Hash32(abc));
+        Assert.Equal(0xE71FA2190541574Bul, FarmHash.Hash64(abc));
+        Assert.Equal(0x0807060504030201L, SafeBitConverter.ToInt64(Host.NewReadOnlySpan(1, 2, 3, 4, 5, 6, 7, 8)));
+        Assert.Equal((ushort)0x1234, SafeBitConverter.ToUInt16(Host.NewReadOnlySpan(0x34, 0x12)));
+        Assert.Equal("h\u00e9llo", StringEncoding.UTF8.GetString(Host.NewReadOnlySpan(Encoding.UTF8.GetBytes("h\u00e9llo"))));
+    }
+
+    [Fact]
+    public void TheExceptionsMessageComesBack()
+    {
+        Host.Start();
+        var exception = new FormatterNotRegisteredException("no formatter for Foo");
+        Assert.Equal("no formatter for Foo", new Il2CppException(exception.Pointer).Message);
+    }
+}
