@@ -43,7 +43,7 @@ namespace Example
             IL2CPP.RegisterMethodBody(writer, 100663739, (self, args) =>
             {
                 Flush(self);
-                return *(IntPtr*)FieldAddress(*(IntPtr*)ValueField(self, writer, "writer"), "written");
+                return *(IntPtr*)FieldAddress(BufferWriterOf(self), "written");
             });
 
             var lz4 = Il2CppClassPointerStore<LZ4Codec>.NativeClassPtr;
@@ -130,26 +130,28 @@ namespace Example
 
         private static IntPtr Append(IntPtr writer, params byte[][] parts)
         {
-            var bufferWriter = *(IntPtr*)ValueField(writer, Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr, "writer");
-            var pending = (IntPtr*)FieldAddress(bufferWriter, "pending");
-            var bytes = *pending == IntPtr.Zero ? Array.Empty<byte>() : Bytes(new Il2CppStructArray<byte>(*pending));
+            var pending = (IntPtr*)FieldAddress(BufferWriterOf(writer), "pending");
+            var bytes = HeldBytes(pending);
             foreach (var part in parts)
                 bytes = [.. bytes, .. part];
             *pending = new Il2CppStructArray<byte>(bytes).Pointer;
             return IntPtr.Zero;
         }
 
+        /// <summary>The buffer writer object held in a writer value's "writer" field.</summary>
+        private static IntPtr BufferWriterOf(IntPtr writer) => *(IntPtr*)ValueField(writer, Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr, "writer");
+
+        /// <summary>The bytes of the native array that a field holds, none while it holds none.</summary>
+        private static byte[] HeldBytes(IntPtr* field) => *field == IntPtr.Zero ? Array.Empty<byte>() : Bytes(new Il2CppStructArray<byte>(*field));
+
         private static IntPtr Append(IntPtr writer, byte value) => Append(writer, new[] { value });
 
         private static IntPtr Flush(IntPtr writer)
         {
-            var bufferWriter = *(IntPtr*)ValueField(writer, Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr, "writer");
+            var bufferWriter = BufferWriterOf(writer);
             var pending = (IntPtr*)FieldAddress(bufferWriter, "pending");
             var written = (IntPtr*)FieldAddress(bufferWriter, "written");
-            var bytes = *written == IntPtr.Zero ? Array.Empty<byte>() : Bytes(new Il2CppStructArray<byte>(*written));
-            if (*pending != IntPtr.Zero)
-                bytes = [.. bytes, .. Bytes(new Il2CppStructArray<byte>(*pending))];
-            *written = new Il2CppStructArray<byte>(bytes).Pointer;
+            *written = new Il2CppStructArray<byte>([.. HeldBytes(written), .. HeldBytes(pending)]).Pointer;
             *pending = IntPtr.Zero;
             return IntPtr.Zero;
         }
