@@ -4,7 +4,8 @@
  * writer's bodies append the MessagePack encoding of their value to its buffer writer's pending
  * bytes and Flush moves them to the written ones; LZ4 Encode writes a block of one literal run and
  * Decode reads it back; the hashes are FNV-1a; the bit converter reads little-endian; GetString
- * decodes UTF-8; the exception's constructor stores its message.
+ * decodes UTF-8; the exception's constructor stores its message. A sequence of bytes holds one
+ * native byte array; an extension result holds its type code and such a sequence.
  */
 using System;
 using System.Text;
@@ -29,6 +30,9 @@ namespace Example
             DeclareFields(Il2CppClassPointerStore<NativeSpan>.NativeClassPtr, "_pointer", "_length");
             bufferWriterClass = DeclareFields(IL2CPP.GetIl2CppClass("MessagePack.dll", "Nerdbank.Streams", "Sequence`1"), "pending", "written");
             DeclareFields(Il2CppClassPointerStore<FormatterNotRegisteredException>.NativeClassPtr, "_message");
+            var sequence = DeclareFields(Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr, "_startObject");
+            var extension = DeclareFields(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "ExtensionResult"), "<TypeCode>k__BackingField", "<Data>k__BackingField");
+            IL2CPP.AddField(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "ExtensionHeader"), "TypeCode", sizeof(ExtensionHeader));
 
             var writer = Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr;
             IL2CPP.RegisterMethodBody(writer, 100663687, (self, args) => { *(IntPtr*)ValueField(self, writer, "writer") = args[0]; return IntPtr.Zero; });
@@ -39,12 +43,32 @@ namespace Example
                 return Append(self, utf8.Length < 32 ? new[] { (byte)(0xA0 | utf8.Length) } : new byte[] { 0xD9, (byte)utf8.Length }, utf8);
             });
             IL2CPP.RegisterMethodBody(writer, 100663696, (self, args) => Append(self, SpanBytes(args[0])));
+            IL2CPP.RegisterMethodBody(writer, 100663733, (self, args) =>
+            {
+                var data = HeldBytes((IntPtr*)ValueField(args[0], extension, "<Data>k__BackingField"));
+                var code = *(byte*)ValueField(args[0], extension, "<TypeCode>k__BackingField");
+                var fixedFormat = Array.IndexOf(new[] { 1, 2, 4, 8, 16 }, data.Length);
+                byte[] header = fixedFormat >= 0 ? [(byte)(0xD4 + fixedFormat), code]
+                    : data.Length <= byte.MaxValue ? [0xC7, (byte)data.Length, code]
+                    : data.Length <= ushort.MaxValue ? [0xC8, (byte)(data.Length >> 8), (byte)data.Length, code]
+                    : [0xC9, (byte)(data.Length >> 24), (byte)(data.Length >> 16), (byte)(data.Length >> 8), (byte)data.Length, code];
+                return Append(self, header, data);
+            });
             IL2CPP.RegisterMethodBody(writer, 100663694, (self, args) => Flush(self));
             IL2CPP.RegisterMethodBody(writer, 100663739, (self, args) =>
             {
                 Flush(self);
                 return *(IntPtr*)FieldAddress(BufferWriterOf(self), "written");
             });
+
+            IL2CPP.RegisterMethodBody(extension, 100663379, (self, args) => IL2CPP.Box(*(sbyte*)ValueField(self, extension, "<TypeCode>k__BackingField")));
+            IL2CPP.RegisterMethodBody(extension, 100663381, (self, args) => IL2CPP.il2cpp_value_box(sequence, ValueField(self, extension, "<Data>k__BackingField")));
+            IL2CPP.RegisterMethodBody(extension, 100663382, (self, args) => *(IntPtr*)ValueField(self, extension, "<Data>k__BackingField") = *(IntPtr*)args[0]);
+            IL2CPP.RegisterMethodBody(extension, 100663383, (self, args) => IL2CPP.Box(new ExtensionHeader
+            {
+                TypeCode = *(sbyte*)ValueField(self, extension, "<TypeCode>k__BackingField"),
+                Length = (uint)HeldBytes((IntPtr*)ValueField(self, extension, "<Data>k__BackingField")).Length
+            }));
 
             var lz4 = Il2CppClassPointerStore<LZ4Codec>.NativeClassPtr;
             IL2CPP.RegisterMethodBody(lz4, 100664034, (_, args) =>
@@ -177,6 +201,24 @@ namespace Example
             *(int*)FieldAddress(span, "_length") = bytes.Length;
             return span;
         }
+
+        /// <summary>An extension result with no type code or data.</summary>
+        public static ExtensionResult NewExtensionResult()
+        {
+            Start();
+            return new ExtensionResult(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExtensionResult>.NativeClassPtr));
+        }
+
+        /// <summary>A sequence over a native copy of the bytes.</summary>
+        public static ReadOnlySequence<byte> NewSequence(params byte[] bytes)
+        {
+            Start();
+            var sequence = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr);
+            *(IntPtr*)FieldAddress(sequence, "_startObject") = new Il2CppStructArray<byte>(bytes).Pointer;
+            return new ReadOnlySequence<byte>(sequence);
+        }
+
+        public static byte[] SequenceBytes(ReadOnlySequence<byte> sequence) => HeldBytes((IntPtr*)FieldAddress(sequence.Pointer, "_startObject"));
 
         public static byte[] SpanBytes(NativeSpan span) => SpanBytes(IL2CPP.il2cpp_object_unbox(span.Pointer));
     }

@@ -111,8 +111,13 @@ namespace Example
             writer.WriteNil();
             writer.Write("abc");
             writer.WriteRaw(Host.NewReadOnlySpan(1, 2));
+            var extension = Host.NewExtensionResult();
+            extension._TypeCode_k__BackingField = 5;
+            extension.Data = Host.NewSequence(7, 8);
+            Console.WriteLine($"006 ExtensionResult: TypeCode {extension.TypeCode}, Data {Convert.ToHexString(Host.SequenceBytes(extension.Data))}, Header length {extension.Header.Length}");
+            writer.WriteExtensionFormat(extension);
             writer.Flush();
-            Console.WriteLine($"006 MessagePackWriter nil, \"abc\", raw 01 02: {Convert.ToHexString(Host.Bytes(writer.FlushAndGetArray()))}");
+            Console.WriteLine($"006 MessagePackWriter nil, \"abc\", raw 01 02, extension 5 07 08: {Convert.ToHexString(Host.Bytes(writer.FlushAndGetArray()))}");
             var encoded = Host.NewSpan(32);
             var encodedLength = LZ4Codec.Encode(Host.NewReadOnlySpan(Encoding.ASCII.GetBytes("hello")), encoded);
             var decoded = Host.NewSpan(32);

@@ -21,6 +21,22 @@ public class Part006Tests
     }
 
     [Fact]
+    public void AnExtensionResultsMembersForwardToNativeAndTheWriterWritesItsFormat()
+    {
+        var result = Host.NewExtensionResult();
+        result._TypeCode_k__BackingField = 5;
+        result.Data = Host.NewSequence(1, 2);
+        Assert.Equal(5, result.TypeCode);
+        Assert.Equal(new byte[] { 1, 2 }, Host.SequenceBytes(result.Data));
+        Assert.Equal(new ExtensionHeader { TypeCode = 5, Length = 2 }, result.Header);
+        var writer = new MessagePackWriter(Host.NewBufferWriter());
+        writer.WriteExtensionFormat(result);
+        result.Data = Host.NewSequence(7, 8, 9);
+        writer.WriteExtensionFormat(result);
+        Assert.Equal(new byte[] { 0xD5, 5, 1, 2, 0xC7, 3, 5, 7, 8, 9 }, Host.Bytes(writer.FlushAndGetArray()));
+    }
+
+    [Fact]
     public void Lz4EncodeThenDecodeReturnTheNativeLengthsAndBytes()
     {
         var input = Encoding.ASCII.GetBytes("a block longer than fifteen bytes");
