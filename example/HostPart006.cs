@@ -5,13 +5,18 @@
  * bytes and Flush moves them to the written ones; LZ4 Encode writes a block of one literal run and
  * Decode reads it back; the hashes are FNV-1a; the bit converter reads little-endian; GetString
  * decodes UTF-8; the exception's constructor stores its message. A sequence of bytes holds one
- * native byte array; an extension result holds its type code and such a sequence.
+ * native byte array; an extension result holds its type code and such a sequence. A stream holds
+ * its bytes and a position; the stream reader's read returns, already finished, the next whole
+ * message or none at the end, and Dispose lets go of the stream.
  */
 using System;
 using System.Text;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Buffers;
+using Il2CppSystem.Threading;
+using NativeMessage = Il2CppSystem.Nullable<Il2CppSystem.Buffers.ReadOnlySequence<byte>>;
+using NativeRead = Il2CppSystem.Threading.Tasks.ValueTask<Il2CppSystem.Nullable<Il2CppSystem.Buffers.ReadOnlySequence<byte>>>;
 using NativeReadOnlySpan = Il2CppSystem.ReadOnlySpan<byte>;
 using NativeSpan = Il2CppSystem.Span<byte>;
 using MessagePack;
@@ -33,6 +38,9 @@ namespace Example
             var sequence = DeclareFields(Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr, "_startObject");
             var extension = DeclareFields(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "ExtensionResult"), "<TypeCode>k__BackingField", "<Data>k__BackingField");
             IL2CPP.AddField(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "ExtensionHeader"), "TypeCode", sizeof(ExtensionHeader));
+            DeclareFields(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream"), "_buffer", "_position");
+            var message = DeclareFields(Il2CppClassPointerStore<NativeMessage>.NativeClassPtr, "hasValue", "value");
+            IL2CPP.AddField(Il2CppClassPointerStore<NativeRead>.NativeClassPtr, "_result", 2 * sizeof(IntPtr));
 
             var writer = Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr;
             IL2CPP.RegisterMethodBody(writer, 100663687, (self, args) => { *(IntPtr*)ValueField(self, writer, "writer") = args[0]; return IntPtr.Zero; });
@@ -69,6 +77,28 @@ namespace Example
                 TypeCode = *(sbyte*)ValueField(self, extension, "<TypeCode>k__BackingField"),
                 Length = (uint)HeldBytes((IntPtr*)ValueField(self, extension, "<Data>k__BackingField")).Length
             }));
+
+            var streamReader = Il2CppClassPointerStore<MessagePackStreamReader>.NativeClassPtr;
+            IL2CPP.RegisterMethodBody(streamReader, 100663671, (self, args) => *(IntPtr*)FieldAddress(self, "stream") = args[0]);
+            IL2CPP.RegisterMethodBody(streamReader, 100663676, (self, args) =>
+            {
+                var stream = *(IntPtr*)FieldAddress(self, "stream");
+                if (stream == IntPtr.Zero)
+                    throw new NativeThrow("Cannot access a disposed object.");
+                var buffer = HeldBytes((IntPtr*)FieldAddress(stream, "_buffer"));
+                var position = (int*)FieldAddress(stream, "_position");
+                var task = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeRead>.NativeClassPtr);
+                if (*position < buffer.Length)
+                {
+                    var result = FieldAddress(task, "_result");
+                    var length = MessageLength(buffer, *position);
+                    *(bool*)ValueField(result, message, "hasValue") = true;
+                    *(IntPtr*)ValueField(ValueField(result, message, "value"), sequence, "_startObject") = new Il2CppStructArray<byte>(buffer.AsSpan(*position, length).ToArray()).Pointer;
+                    *position += length;
+                }
+                return task;
+            });
+            IL2CPP.RegisterMethodBody(streamReader, 100663678, (self, args) => *(IntPtr*)FieldAddress(self, "stream") = IntPtr.Zero);
 
             var lz4 = Il2CppClassPointerStore<LZ4Codec>.NativeClassPtr;
             IL2CPP.RegisterMethodBody(lz4, 100664034, (_, args) =>
@@ -121,6 +151,21 @@ namespace Example
                 *(IntPtr*)FieldAddress(self, "_message") = args[0];
                 return IntPtr.Zero;
             });
+        }
+
+        /// <summary>The length of the message at the offset: one of the formats that the writer writes.</summary>
+        private static int MessageLength(byte[] bytes, int at)
+        {
+            var code = bytes[at];
+            return code switch
+            {
+                <= 0x7F or >= 0xE0 or 0xC0 or 0xC2 or 0xC3 => 1,
+                >= 0xA0 and <= 0xBF => 1 + (code & 0x1F),
+                0xC4 or 0xD9 => 2 + bytes[at + 1],
+                0xC7 => 3 + bytes[at + 1],
+                >= 0xD4 and <= 0xD8 => 2 + (1 << (code - 0xD4)),
+                _ => throw new NativeThrow($"unsupported MessagePack format 0x{code:X2}")
+            };
         }
 
         /// <summary>The address of a field in a value's unboxed data.</summary>
@@ -216,6 +261,27 @@ namespace Example
             var sequence = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr);
             *(IntPtr*)FieldAddress(sequence, "_startObject") = new Il2CppStructArray<byte>(bytes).Pointer;
             return new ReadOnlySequence<byte>(sequence);
+        }
+
+        /// <summary>A readable stream over a native copy of the bytes.</summary>
+        public static Il2CppSystem.IO.Stream NewStream(params byte[] bytes)
+        {
+            Start();
+            var stream = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream"));
+            *(IntPtr*)FieldAddress(stream, "_buffer") = new Il2CppStructArray<byte>(bytes).Pointer;
+            return new Il2CppSystem.IO.Stream(stream);
+        }
+
+        public static CancellationToken NoCancellation() => new CancellationToken(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr));
+
+        /// <summary>The message that a finished read returned, null for none.</summary>
+        public static byte[] MessageOf(NativeRead read)
+        {
+            var result = FieldAddress(read.Pointer, "_result");
+            var message = Il2CppClassPointerStore<NativeMessage>.NativeClassPtr;
+            return *(bool*)ValueField(result, message, "hasValue")
+                ? HeldBytes((IntPtr*)ValueField(ValueField(result, message, "value"), Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr, "_startObject"))
+                : null;
         }
 
         public static byte[] SequenceBytes(ReadOnlySequence<byte> sequence) => HeldBytes((IntPtr*)FieldAddress(sequence.Pointer, "_startObject"));

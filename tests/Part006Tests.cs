@@ -37,6 +37,17 @@ public class Part006Tests
     }
 
     [Fact]
+    public void TheStreamReaderReadsOneMessageAtATimeUntilDisposed()
+    {
+        var reader = new MessagePackStreamReader(Host.NewStream(0xC0, 0xA2, (byte)'h', (byte)'i'));
+        Assert.Equal(new byte[] { 0xC0 }, Host.MessageOf(reader.ReadAsync(Host.NoCancellation())));
+        Assert.Equal(new byte[] { 0xA2, (byte)'h', (byte)'i' }, Host.MessageOf(reader.ReadAsync(Host.NoCancellation())));
+        Assert.Null(Host.MessageOf(reader.ReadAsync(Host.NoCancellation())));
+        reader.Dispose();
+        Assert.Throws<Il2CppException>(() => reader.ReadAsync(Host.NoCancellation()));
+    }
+
+    [Fact]
     public void Lz4EncodeThenDecodeReturnTheNativeLengthsAndBytes()
     {
         var input = Encoding.ASCII.GetBytes("a block longer than fifteen bytes");
