@@ -119,10 +119,10 @@ namespace Example
             writer.Flush();
             Console.WriteLine($"006 MessagePackWriter nil, \"abc\", raw 01 02, extension 5 07 08: {Convert.ToHexString(Host.Bytes(writer.FlushAndGetArray()))}");
             var streamReader = new MessagePackStreamReader(Host.NewStream(0xC0, 0xA2, (byte)'h', (byte)'i'));
-            var first = Host.MessageOf(streamReader.ReadAsync(Host.NoCancellation()));
-            var second = Host.MessageOf(streamReader.ReadAsync(Host.NoCancellation()));
+            var firstMessage = Host.MessageOf(streamReader.ReadAsync(Host.NoCancellation()));
+            var secondMessage = Host.MessageOf(streamReader.ReadAsync(Host.NoCancellation()));
             streamReader.Dispose();
-            Console.WriteLine($"006 MessagePackStreamReader over C0 A2 68 69: {Convert.ToHexString(first)}, then {Convert.ToHexString(second)}, then disposed");
+            Console.WriteLine($"006 MessagePackStreamReader over C0 A2 68 69: {Convert.ToHexString(firstMessage)}, then {Convert.ToHexString(secondMessage)}, then disposed");
             var encoded = Host.NewSpan(32);
             var encodedLength = LZ4Codec.Encode(Host.NewReadOnlySpan(Encoding.ASCII.GetBytes("hello")), encoded);
             var decoded = Host.NewSpan(32);
