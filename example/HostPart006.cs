@@ -7,14 +7,19 @@
  * decodes UTF-8; the exception's constructor stores its message. A sequence of bytes holds one
  * native byte array; an extension result holds its type code and such a sequence. A stream holds
  * its bytes and a position; the stream reader's read returns, already finished, the next whole
- * message or none at the end, and Dispose lets go of the stream.
+ * message or none at the end, and Dispose lets go of the stream. The automata dictionary's
+ * constructor makes its root node; ToString prints the tree, a line a node indented by its depth;
+ * its enumerator holds the nodes that end a key and yields their key and value in turn.
  */
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Buffers;
 using Il2CppSystem.Threading;
+using NativePair = Il2CppSystem.Collections.Generic.KeyValuePair<string, int>;
 using NativeMessage = Il2CppSystem.Nullable<Il2CppSystem.Buffers.ReadOnlySequence<byte>>;
 using NativeRead = Il2CppSystem.Threading.Tasks.ValueTask<Il2CppSystem.Nullable<Il2CppSystem.Buffers.ReadOnlySequence<byte>>>;
 using NativeReadOnlySpan = Il2CppSystem.ReadOnlySpan<byte>;
@@ -100,6 +105,36 @@ namespace Example
             });
             IL2CPP.RegisterMethodBody(streamReader, 100663678, (self, args) => *(IntPtr*)FieldAddress(self, "stream") = IntPtr.Zero);
 
+            var dictionary = Il2CppClassPointerStore<AutomataDictionary>.NativeClassPtr;
+            var pair = DeclareFields(Il2CppClassPointerStore<NativePair>.NativeClassPtr, "key", "value");
+            var yieldCore = DeclareFields(IL2CPP.GetIl2CppNestedType(dictionary, "<YieldCore>d__9"), "<>1__state", "<>7__wrap1");
+            IL2CPP.AddField(yieldCore, "<>2__current", 2 * sizeof(IntPtr));
+            IL2CPP.RegisterMethodBody(dictionary, 100664048, (self, args) =>
+                *(IntPtr*)FieldAddress(self, "root") = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutomataDictionary.AutomataNode>.NativeClassPtr));
+            IL2CPP.RegisterMethodBody(dictionary, 100664052, (self, args) => IL2CPP.ManagedStringToIl2Cpp(string.Join("\n",
+                Descendants(new AutomataDictionary(self).root).Select(d => new string(' ', 2 * d.Depth) + Encoding.UTF8.GetString(BitConverter.GetBytes(d.Node.Key)).TrimEnd('\0')
+                    + (d.Node.OriginalKey == null ? "" : " = " + d.Node.Value)))));
+            IL2CPP.RegisterMethodBody(dictionary, 100664055, (self, args) =>
+            {
+                var enumerator = IL2CPP.il2cpp_object_new(yieldCore);
+                var holders = Descendants(new AutomataDictionary(self).root).Where(d => d.Node.OriginalKey != null).Select(d => d.Node.Pointer).ToArray();
+                *(IntPtr*)FieldAddress(enumerator, "<>7__wrap1") = new Il2CppStructArray<IntPtr>(holders).Pointer;
+                return enumerator;
+            });
+            IL2CPP.RegisterMethodBody(yieldCore, 100664075, (self, args) =>
+            {
+                var next = (int*)FieldAddress(self, "<>1__state");
+                var holders = new Il2CppStructArray<IntPtr>(*(IntPtr*)FieldAddress(self, "<>7__wrap1"));
+                if (*next >= holders.Length)
+                    return IL2CPP.Box(false);
+                var node = new AutomataDictionary.AutomataNode(holders[(*next)++]);
+                var current = FieldAddress(self, "<>2__current");
+                *(IntPtr*)ValueField(current, pair, "key") = IL2CPP.ManagedStringToIl2Cpp(node.OriginalKey);
+                *(int*)ValueField(current, pair, "value") = node.Value;
+                return IL2CPP.Box(true);
+            });
+            IL2CPP.RegisterMethodBody(yieldCore, 100664078, (self, args) => IL2CPP.il2cpp_value_box(pair, FieldAddress(self, "<>2__current")));
+
             var lz4 = Il2CppClassPointerStore<LZ4Codec>.NativeClassPtr;
             IL2CPP.RegisterMethodBody(lz4, 100664034, (_, args) =>
             {
@@ -151,6 +186,17 @@ namespace Example
                 *(IntPtr*)FieldAddress(self, "_message") = args[0];
                 return IntPtr.Zero;
             });
+        }
+
+        /// <summary>The node's descendants, depth first, each with its depth below the node's children.</summary>
+        private static IEnumerable<(AutomataDictionary.AutomataNode Node, int Depth)> Descendants(AutomataDictionary.AutomataNode node, int depth = 0)
+        {
+            for (var i = 0; i < node.count; i++)
+            {
+                yield return (node.nexts[i], depth);
+                foreach (var descendant in Descendants(node.nexts[i], depth + 1))
+                    yield return descendant;
+            }
         }
 
         /// <summary>The length of the message at the offset: one of the formats that the writer writes.</summary>
@@ -282,6 +328,13 @@ namespace Example
             return *(bool*)ValueField(result, message, "hasValue")
                 ? HeldBytes((IntPtr*)ValueField(ValueField(result, message, "value"), Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr, "_startObject"))
                 : null;
+        }
+
+        public static (string Key, int Value) PairOf(NativePair pair)
+        {
+            var klass = Il2CppClassPointerStore<NativePair>.NativeClassPtr;
+            var value = IL2CPP.il2cpp_object_unbox(pair.Pointer);
+            return (IL2CPP.Il2CppStringToManaged(*(IntPtr*)ValueField(value, klass, "key")), *(int*)ValueField(value, klass, "value"));
         }
 
         public static byte[] SequenceBytes(ReadOnlySequence<byte> sequence) => HeldBytes((IntPtr*)FieldAddress(sequence.Pointer, "_startObject"));

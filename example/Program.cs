@@ -4,6 +4,7 @@
 using System;
 using System.Text;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MessagePack;
 using MessagePack.Internal;
 using MessagePack.LZ4;
@@ -123,6 +124,12 @@ namespace Example
             var secondMessage = Host.MessageOf(streamReader.ReadAsync(Host.NoCancellation()));
             streamReader.Dispose();
             Console.WriteLine($"006 MessagePackStreamReader over C0 A2 68 69: {Convert.ToHexString(firstMessage)}, then {Convert.ToHexString(secondMessage)}, then disposed");
+            var automata = new AutomataDictionary();
+            var idNode = new AutomataDictionary.AutomataNode(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutomataDictionary.AutomataNode>.NativeClassPtr)) { Key = 0x6469, OriginalKey = "id", Value = 1 };
+            automata.root.nexts = new Il2CppReferenceArray<AutomataDictionary.AutomataNode>(new[] { idNode });
+            automata.root.count = 1;
+            var pairs = automata.GetEnumerator().Cast<AutomataDictionary._YieldCore_d__9>();
+            Console.WriteLine($"006 AutomataDictionary holding \"id\" = 1: ToString \"{automata}\", first pair {(pairs.MoveNext() ? Host.PairOf(pairs.CurrentPair) : default)}");
             var encoded = Host.NewSpan(32);
             var encodedLength = LZ4Codec.Encode(Host.NewReadOnlySpan(Encoding.ASCII.GetBytes("hello")), encoded);
             var decoded = Host.NewSpan(32);

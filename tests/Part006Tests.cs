@@ -1,6 +1,8 @@
+using System;
 using System.Text;
 using Example;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MessagePack;
 using MessagePack.Internal;
 using MessagePack.LZ4;
@@ -45,6 +47,33 @@ public class Part006Tests
         Assert.Null(Host.MessageOf(reader.ReadAsync(Host.NoCancellation())));
         reader.Dispose();
         Assert.Throws<Il2CppException>(() => reader.ReadAsync(Host.NoCancellation()));
+    }
+
+    [Fact]
+    public void AnAutomataDictionaryPrintsItsTreeAndEnumeratesItsKeys()
+    {
+        Host.Start();
+        var dictionary = new AutomataDictionary();
+        dictionary.root.nexts = new Il2CppReferenceArray<AutomataDictionary.AutomataNode>(new[] { Node("id", "id", 1), Node("abcdefgh", null, 0, Node("ij", "abcdefghij", 3)) });
+        dictionary.root.count = 2;
+        Assert.Equal("id = 1\nabcdefgh\n  ij = 3", dictionary.ToString());
+        var enumerator = dictionary.GetEnumerator().Cast<AutomataDictionary._YieldCore_d__9>();
+        Assert.True(enumerator.MoveNext());
+        Assert.Equal(("id", 1), Host.PairOf(enumerator.CurrentPair));
+        Assert.True(enumerator.MoveNext());
+        Assert.Equal(("abcdefghij", 3), Host.PairOf(enumerator.CurrentPair));
+        Assert.False(enumerator.MoveNext());
+    }
+
+    private static AutomataDictionary.AutomataNode Node(string chunk, string key, int value, params AutomataDictionary.AutomataNode[] children)
+    {
+        var bytes = new byte[8];
+        Encoding.UTF8.GetBytes(chunk).CopyTo(bytes, 0);
+        return new AutomataDictionary.AutomataNode(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutomataDictionary.AutomataNode>.NativeClassPtr))
+        {
+            Key = BitConverter.ToUInt64(bytes), OriginalKey = key, Value = value,
+            nexts = new Il2CppReferenceArray<AutomataDictionary.AutomataNode>(children), count = children.Length
+        };
     }
 
     [Fact]
