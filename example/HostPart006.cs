@@ -58,7 +58,7 @@ namespace Example
             IL2CPP.RegisterMethodBody(writer, 100663696, (self, args) => Append(self, SpanBytes(args[0])));
             IL2CPP.RegisterMethodBody(writer, 100663733, (self, args) =>
             {
-                var data = HeldBytes((IntPtr*)ValueField(args[0], extension, "<Data>k__BackingField"));
+                var data = SequenceValueBytes(ValueField(args[0], extension, "<Data>k__BackingField"));
                 var code = *(byte*)ValueField(args[0], extension, "<TypeCode>k__BackingField");
                 var fixedFormat = Array.IndexOf(new[] { 1, 2, 4, 8, 16 }, data.Length);
                 byte[] header = fixedFormat >= 0 ? [(byte)(0xD4 + fixedFormat), code]
@@ -80,7 +80,7 @@ namespace Example
             IL2CPP.RegisterMethodBody(extension, 100663383, (self, args) => IL2CPP.Box(new ExtensionHeader
             {
                 TypeCode = *(sbyte*)ValueField(self, extension, "<TypeCode>k__BackingField"),
-                Length = (uint)HeldBytes((IntPtr*)ValueField(self, extension, "<Data>k__BackingField")).Length
+                Length = (uint)SequenceValueBytes(ValueField(self, extension, "<Data>k__BackingField")).Length
             }));
 
             var streamReader = Il2CppClassPointerStore<MessagePackStreamReader>.NativeClassPtr;
@@ -325,9 +325,7 @@ namespace Example
         {
             var result = FieldAddress(read.Pointer, "_result");
             var message = Il2CppClassPointerStore<NativeMessage>.NativeClassPtr;
-            return *(bool*)ValueField(result, message, "hasValue")
-                ? HeldBytes((IntPtr*)ValueField(ValueField(result, message, "value"), Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr, "_startObject"))
-                : null;
+            return *(bool*)ValueField(result, message, "hasValue") ? SequenceValueBytes(ValueField(result, message, "value")) : null;
         }
 
         public static (string Key, int Value) PairOf(NativePair pair)
@@ -337,7 +335,10 @@ namespace Example
             return (IL2CPP.Il2CppStringToManaged(*(IntPtr*)ValueField(value, klass, "key")), *(int*)ValueField(value, klass, "value"));
         }
 
-        public static byte[] SequenceBytes(ReadOnlySequence<byte> sequence) => HeldBytes((IntPtr*)FieldAddress(sequence.Pointer, "_startObject"));
+        public static byte[] SequenceBytes(ReadOnlySequence<byte> sequence) => SequenceValueBytes(IL2CPP.il2cpp_object_unbox(sequence.Pointer));
+
+        /// <summary>The bytes of a sequence value's native byte array.</summary>
+        private static byte[] SequenceValueBytes(IntPtr sequence) => HeldBytes((IntPtr*)ValueField(sequence, Il2CppClassPointerStore<ReadOnlySequence<byte>>.NativeClassPtr, "_startObject"));
 
         public static byte[] SpanBytes(NativeSpan span) => SpanBytes(IL2CPP.il2cpp_object_unbox(span.Pointer));
     }
