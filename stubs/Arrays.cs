@@ -25,6 +25,15 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public abstract T this[int index] { get; set; }
+
+        /// <summary>Wraps a native array of T as the struct or reference array view that T takes.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            var view = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(view.MakeGenericType(typeof(T)), pointer);
+        }
     }
 
     public sealed unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
@@ -73,5 +82,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => Il2CppObjectPool.Get<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
+
+        public static implicit operator Il2CppReferenceArray<T>(T[] array) => array == null ? null : new Il2CppReferenceArray<T>(array);
     }
 }

@@ -35,7 +35,24 @@ namespace Il2CppSystem
 
         internal static IntPtr Handle(IntPtr type) => IL2CPP.GetIl2CppField(IL2CPP.il2cpp_object_get_class(type), "_impl");
 
-        internal unsafe IntPtr TypeHandle => *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(Handle(Pointer)));
+        public unsafe RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(Handle(Pointer))));
+
+        /// <summary>The type of the generic class that this type defines, closed over the type
+        /// arguments' classes (IL2CPP.MakeGenericClass).</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var classes = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < classes.Length; i++)
+                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value);
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.MakeGenericClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value), classes)));
+        }
+    }
+
+    /// <summary>A native type handle as the type object hands it out.</summary>
+    public sealed class RuntimeTypeHandle
+    {
+        public RuntimeTypeHandle(IntPtr value) { this.value = value; }
+        public IntPtr value { get; }
     }
 
     public class Exception : Object
@@ -119,6 +136,19 @@ namespace Il2CppSystem.Collections.Generic
     {
         static Dictionary() { Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = Corlib.Class("System.Collections.Generic", "Dictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
         public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public unsafe Enumerator GetEnumerator()
+        {
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "GetEnumerator"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new Enumerator(result);
+        }
+
+        public sealed class Enumerator : ValueType
+        {
+            static Enumerator() { Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "Enumerator"); }
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public sealed class KeyValuePair<TKey, TValue> : ValueType
@@ -180,7 +210,7 @@ namespace Il2CppSystem.Reflection
         {
             var classes = new IntPtr[typeArguments.Length];
             for (var i = 0; i < classes.Length; i++)
-                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle);
+                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value);
             var method = IL2CPP.MakeGenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), classes);
             return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
         }

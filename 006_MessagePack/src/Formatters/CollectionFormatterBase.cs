@@ -3,12 +3,14 @@
  * formatters here extend. The element, intermediate, enumerator and final collection types are all
  * fixed when the static constructor closes the native class over them. That constructor also
  * resolves handles for serialize, deserialize, count, enumerator, create, add, complete and the
- * constructor. Only deserialization and construction are exposed as managed calls: each packs
- * arguments, invokes the native method on this object's pointer and rethrows native errors.
+ * constructor. Serialize, deserialize, count, enumerator, complete and construction are exposed as
+ * managed calls: each packs arguments, invokes the native method on this object's pointer and
+ * rethrows native errors.
  */
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace MessagePack.Formatters;
@@ -59,6 +61,46 @@ public class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TColl
 		// rather than a field address, with value types arriving boxed, as il2cpp_runtime_invoke
 		// returns them.
 		return IL2CPP.PointerToValueGeneric<TCollection>(intPtr, false, true);
+	}
+
+	/// <summary>
+	/// Writes value through the native serializer; the writer goes by its pointer, as Deserialize
+	/// passes its reader.
+	/// </summary>
+	public virtual unsafe void Serialize(ref MessagePackWriter writer, TCollection value, MessagePackSerializerOptions options)
+	{
+		void** array = stackalloc void*[3]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(writer),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(options)
+		};
+		Invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TCollection_MessagePackSerializerOptions_0, (void**)array);
+	}
+
+	public virtual unsafe Il2CppSystem.Nullable<int> GetCount(TCollection sequence)
+	{
+		void* arg = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)sequence);
+		return new Il2CppSystem.Nullable<int>(Invoke(NativeMethodInfoPtr_GetCount_Protected_Virtual_New_Nullable_1_Int32_TCollection_0, &arg));
+	}
+
+	public virtual unsafe TEnumerator GetSourceEnumerator(TCollection source)
+	{
+		void* arg = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
+		return IL2CPP.PointerToValueGeneric<TEnumerator>(Invoke(NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TCollection_0, &arg), false, true);
+	}
+
+	public virtual unsafe TCollection Complete(TIntermediate intermediateCollection)
+	{
+		void* arg = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)intermediateCollection);
+		return IL2CPP.PointerToValueGeneric<TCollection>(Invoke(NativeMethodInfoPtr_Complete_Protected_Abstract_Virtual_New_TCollection_TIntermediate_0, &arg), false, true);
+	}
+
+	private unsafe IntPtr Invoke(IntPtr method, void** args)
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exp);
+		Il2CppException.RaiseExceptionIfNecessary(exp);
+		return result;
 	}
 
 	/// <summary>

@@ -13,6 +13,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MessagePack;
@@ -284,8 +285,8 @@ namespace MessagePack.Formatters
 
 	/// <summary>
 	/// Managed view of the native generic dictionary formatter base, closed over five type
-	/// arguments. Deserialize is virtual, and it reaches the native method through the handle
-	/// stored for this closed type.
+	/// arguments. Serialize, Deserialize, GetSourceEnumerator and Complete are virtual, and each
+	/// reaches the native method through the handle stored for this closed type.
 	/// </summary>
 	public class DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnumerator, TDictionary> : Il2CppSystem.Object
 	{
@@ -312,6 +313,34 @@ namespace MessagePack.Formatters
 			// PointerToValueGeneric converts the native result into TDictionary, so the same code
 			// serves both value-type and reference-type dictionary arguments.
 			return IL2CPP.PointerToValueGeneric<TDictionary>(value, false, true);
+		}
+
+		public virtual unsafe void Serialize(ref MessagePackWriter writer, TDictionary value, MessagePackSerializerOptions options)
+		{
+			var __args = stackalloc IntPtr[3];
+			__args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+			__args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			__args[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
+			Invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TDictionary_MessagePackSerializerOptions_0, __args);
+		}
+
+		public virtual unsafe TEnumerator GetSourceEnumerator(TDictionary source)
+		{
+			var arg = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
+			return IL2CPP.PointerToValueGeneric<TEnumerator>(Invoke(NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TDictionary_0, &arg), false, true);
+		}
+
+		public virtual unsafe TDictionary Complete(TIntermediate intermediateCollection)
+		{
+			var arg = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)intermediateCollection);
+			return IL2CPP.PointerToValueGeneric<TDictionary>(Invoke(NativeMethodInfoPtr_Complete_Protected_Abstract_Virtual_New_TDictionary_TIntermediate_0, &arg), false, true);
+		}
+
+		private unsafe IntPtr Invoke(IntPtr method, IntPtr* __args)
+		{
+			var value = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return value;
 		}
 
 		/// <summary>
