@@ -59,13 +59,7 @@ namespace Example
             IL2CPP.RegisterMethodBody(writer, 100663733, (self, args) =>
             {
                 var data = SequenceValueBytes(ValueField(args[0], extension, "<Data>k__BackingField"));
-                var code = *(byte*)ValueField(args[0], extension, "<TypeCode>k__BackingField");
-                var fixedFormat = Array.IndexOf(new[] { 1, 2, 4, 8, 16 }, data.Length);
-                byte[] header = fixedFormat >= 0 ? [(byte)(0xD4 + fixedFormat), code]
-                    : data.Length <= byte.MaxValue ? [0xC7, (byte)data.Length, code]
-                    : data.Length <= ushort.MaxValue ? [0xC8, (byte)(data.Length >> 8), (byte)data.Length, code]
-                    : [0xC9, (byte)(data.Length >> 24), (byte)(data.Length >> 16), (byte)(data.Length >> 8), (byte)data.Length, code];
-                return Append(self, header, data);
+                return Append(self, ExtensionHeader(*(byte*)ValueField(args[0], extension, "<TypeCode>k__BackingField"), data.Length), data);
             });
             IL2CPP.RegisterMethodBody(writer, 100663694, (self, args) => Flush(self));
             IL2CPP.RegisterMethodBody(writer, 100663739, (self, args) =>
@@ -178,7 +172,7 @@ namespace Example
 
             var stringEncoding = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StringEncoding");
             var utf8Encoding = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "UTF8Encoding"));
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(stringEncoding, "UTF8"), &utf8Encoding);
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(stringEncoding, "UTF8"), (void*)utf8Encoding);
             IL2CPP.RegisterMethodBody(stringEncoding, "GetString", (_, args) => IL2CPP.ManagedStringToIl2Cpp(Encoding.UTF8.GetString(SpanBytes(args[1]))));
 
             IL2CPP.RegisterMethodBody(Il2CppClassPointerStore<FormatterNotRegisteredException>.NativeClassPtr, 100663391, (self, args) =>
@@ -186,6 +180,7 @@ namespace Example
                 *(IntPtr*)FieldAddress(self, "_message") = args[0];
                 return IntPtr.Zero;
             });
+            SetUpPart006Formatters();
         }
 
         /// <summary>The node's descendants, depth first, each with its depth below the node's children.</summary>
@@ -197,6 +192,16 @@ namespace Example
                 foreach (var descendant in Descendants(node.nexts[i], depth + 1))
                     yield return descendant;
             }
+        }
+
+        /// <summary>The header of an extension of that type code and data length.</summary>
+        private static byte[] ExtensionHeader(byte code, int length)
+        {
+            var fixedFormat = Array.IndexOf(new[] { 1, 2, 4, 8, 16 }, length);
+            return fixedFormat >= 0 ? [(byte)(0xD4 + fixedFormat), code]
+                : length <= byte.MaxValue ? [0xC7, (byte)length, code]
+                : length <= ushort.MaxValue ? [0xC8, (byte)(length >> 8), (byte)length, code]
+                : [0xC9, (byte)(length >> 24), (byte)(length >> 16), (byte)(length >> 8), (byte)length, code];
         }
 
         /// <summary>The length of the message at the offset: one of the formats that the writer writes.</summary>

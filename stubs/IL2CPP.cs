@@ -37,6 +37,7 @@ namespace Il2CppInterop.Runtime
             public IntPtr Class;
             public int Offset, Size;
             public IntPtr StaticData;
+            public bool IsReference;
         }
 
         private sealed class MethodInfo
@@ -134,15 +135,17 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_runtime_class_init(IntPtr klass) => Info(klass);
 
         /// <summary>Declares a field of the given size in bytes; an undeclared field that a wrapper
-        /// asks for is made with eight bytes, the size of a pointer.</summary>
-        public static IntPtr AddField(IntPtr klass, string fieldName, int size, bool isStatic = false)
+        /// asks for is made as a reference, eight bytes, the size of a pointer.</summary>
+        public static IntPtr AddField(IntPtr klass, string fieldName, int size, bool isStatic = false) => AddField(klass, fieldName, size, isStatic, false);
+
+        private static IntPtr AddField(IntPtr klass, string fieldName, int size, bool isStatic, bool isReference)
         {
             var info = Info(klass);
             lock (Lock)
             {
                 if (info.Fields.TryGetValue(fieldName, out var existing))
                     return existing;
-                var field = new FieldInfo { Class = klass, Size = size };
+                var field = new FieldInfo { Class = klass, Size = size, IsReference = isReference };
                 if (isStatic)
                     field.StaticData = Alloc(size);
                 else
@@ -162,7 +165,7 @@ namespace Il2CppInterop.Runtime
             lock (Lock)
                 if (Info(clazz).Fields.TryGetValue(fieldName, out var field))
                     return field;
-            return AddField(clazz, fieldName, 8);
+            return AddField(clazz, fieldName, 8, false, true);
         }
 
         private static FieldInfo Field(IntPtr field)
@@ -183,10 +186,15 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)StaticFieldData(info), value, info.Size, info.Size);
         }
 
+        /// <summary>Stores the value at that address in the field; a reference field stores the
+        /// object pointer that value is, as the runtime does.</summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             var info = Field(field);
-            Buffer.MemoryCopy(value, (void*)StaticFieldData(info), info.Size, info.Size);
+            if (info.IsReference)
+                *(IntPtr*)StaticFieldData(info) = (IntPtr)value;
+            else
+                Buffer.MemoryCopy(value, (void*)StaticFieldData(info), info.Size, info.Size);
         }
 
         private static IntPtr StaticFieldData(FieldInfo info)

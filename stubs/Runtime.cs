@@ -94,6 +94,8 @@ namespace Il2CppSystem
     /// <summary>Stand-in proxy of the game's System.Object.</summary>
     public class Object : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
+        static Object() { Il2CppInterop.Runtime.Il2CppClassPointerStore<Object>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object"); }
+
         public Object(IntPtr pointer) : base(pointer)
         {
         }

@@ -3,7 +3,7 @@
  * integer and nullable 16-bit integer. Each class's static constructor first resolves the native
  * class pointer, then the field and method handles from it. The instance members then use those
  * handles: the constructor allocates and initialises a native object, `Deserialize` (and
- * `Serialize` on the nullable formatter) packs arguments into a stack array for
+ * `Serialize` on the 16-bit and nullable 16-bit formatters) packs arguments into a stack array for
  * `il2cpp_runtime_invoke`, and `Instance` reads or writes the native static field. Any native
  * exception caught during a call is rethrown on the managed side by `RaiseExceptionIfNecessary`
  * before a result is read.
@@ -221,6 +221,18 @@ namespace MessagePack.Formatters
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(short*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
+        public unsafe void Serialize(ref MessagePackWriter writer, short value, MessagePackSerializerOptions options)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var intPtr = (IntPtr)0;
+            // The short goes by the address of its value, as a native value argument does.
+            IntPtr* ptr = stackalloc nint[3 * sizeof(nint) / sizeof(nint)];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = (IntPtr)(&value);
+            *(ptr + (nint)2 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Int16_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
         static ForceInt16BlockFormatter()
         {
             // The class pointer must be set first here too; the field and method lookups use it.
@@ -256,8 +268,7 @@ namespace MessagePack.Formatters
         }
     }
     /// <summary>
-    /// Wrapper for the nullable 16-bit formatter, and the only class here that also forwards
-    /// `Serialize`.
+    /// Wrapper for the nullable 16-bit formatter; like the one above, it forwards `Serialize` too.
     /// </summary>
     public sealed class NullableForceInt16BlockFormatter : Il2CppSystem.Object
     {
