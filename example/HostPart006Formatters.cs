@@ -194,7 +194,7 @@ namespace Example
 
         private static int[] Items(IntPtr collection)
         {
-            var items = *(IntPtr*)FieldAddress(collection, "items");
+            var items = collection == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)FieldAddress(collection, "items");
             return items == IntPtr.Zero ? Array.Empty<int>() : Enumerable.Range(0, new Il2CppStructArray<int>(items).Length).Select(i => new Il2CppStructArray<int>(items)[i]).ToArray();
         }
 
