@@ -160,3 +160,209 @@ namespace UnityEngine
         static Quaternion() { Il2CppClassPointerStore<Quaternion>.NativeClassPtr = Engine.Class("Quaternion"); }
     }
 }
+
+// The collection, memory, lazy, lookup and dynamic proxies that the other formatters name: shells
+// over a native object or a boxed native value, like those above.
+
+namespace Il2CppSystem
+{
+    public class Lazy<T> : Il2CppSystem.Object
+    {
+        static Lazy() { Il2CppClassPointerStore<Lazy<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System", "Lazy`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public Lazy(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class Memory<T> : Il2CppSystem.ValueType
+    {
+        static Memory() { Il2CppClassPointerStore<Memory<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System", "Memory`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public Memory(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class ReadOnlyMemory<T> : Il2CppSystem.ValueType
+    {
+        static ReadOnlyMemory() { Il2CppClassPointerStore<ReadOnlyMemory<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System", "ReadOnlyMemory`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ReadOnlyMemory(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class ArraySegment<T> : Il2CppSystem.ValueType
+    {
+        static ArraySegment() { Il2CppClassPointerStore<ArraySegment<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System", "ArraySegment`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ArraySegment(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    public class IList : Il2CppSystem.Object
+    {
+        static IList() { Il2CppClassPointerStore<IList>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections", "IList"); }
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ICollection : Il2CppSystem.Object
+    {
+        static ICollection() { Il2CppClassPointerStore<ICollection>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections", "ICollection"); }
+        public ICollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IEnumerable : Il2CppSystem.Object
+    {
+        static IEnumerable() { Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections", "IEnumerable"); }
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class Queue<T> : Il2CppSystem.Object
+    {
+        static Queue() { Il2CppClassPointerStore<Queue<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "Queue`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public Queue(IntPtr pointer) : base(pointer) { }
+        public sealed class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator() { Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Queue<T>>.NativeClassPtr, "Enumerator"); }
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public class Stack<T> : Il2CppSystem.Object
+    {
+        static Stack() { Il2CppClassPointerStore<Stack<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "Stack`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public Stack(IntPtr pointer) : base(pointer) { }
+        public sealed class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator() { Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Stack<T>>.NativeClassPtr, "Enumerator"); }
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public class LinkedList<T> : Il2CppSystem.Object
+    {
+        static LinkedList() { Il2CppClassPointerStore<LinkedList<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "LinkedList`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public LinkedList(IntPtr pointer) : base(pointer) { }
+        public sealed class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator() { Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LinkedList<T>>.NativeClassPtr, "Enumerator"); }
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public class SortedDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static SortedDictionary() { Il2CppClassPointerStore<SortedDictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "SortedDictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
+        public SortedDictionary(IntPtr pointer) : base(pointer) { }
+        public sealed class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator() { Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SortedDictionary<TKey, TValue>>.NativeClassPtr, "Enumerator"); }
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public class SortedList<TKey, TValue> : Il2CppSystem.Object
+    {
+        static SortedList() { Il2CppClassPointerStore<SortedList<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "SortedList`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
+        public SortedList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IList<T> : Il2CppSystem.Object
+    {
+        static IList() { Il2CppClassPointerStore<IList<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "IList`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ICollection<T> : Il2CppSystem.Object
+    {
+        static ICollection() { Il2CppClassPointerStore<ICollection<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "ICollection`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ICollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IReadOnlyCollection<T> : Il2CppSystem.Object
+    {
+        static IReadOnlyCollection() { Il2CppClassPointerStore<IReadOnlyCollection<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "IReadOnlyCollection`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public IReadOnlyCollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ISet<T> : Il2CppSystem.Object
+    {
+        static ISet() { Il2CppClassPointerStore<ISet<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "ISet`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ISet(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static IDictionary() { Il2CppClassPointerStore<IDictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "IDictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
+        public IDictionary(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IReadOnlyDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static IReadOnlyDictionary() { Il2CppClassPointerStore<IReadOnlyDictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Generic", "IReadOnlyDictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
+        public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.Concurrent
+{
+    public class ConcurrentQueue<T> : Il2CppSystem.Object
+    {
+        static ConcurrentQueue() { Il2CppClassPointerStore<ConcurrentQueue<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentQueue`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ConcurrentQueue(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ConcurrentBag<T> : Il2CppSystem.Object
+    {
+        static ConcurrentBag() { Il2CppClassPointerStore<ConcurrentBag<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentBag`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ConcurrentBag(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ConcurrentStack<T> : Il2CppSystem.Object
+    {
+        static ConcurrentStack() { Il2CppClassPointerStore<ConcurrentStack<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentStack`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ConcurrentStack(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ConcurrentDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static ConcurrentDictionary() { Il2CppClassPointerStore<ConcurrentDictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentDictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
+        public ConcurrentDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.ObjectModel
+{
+    public class ReadOnlyCollection<T> : Il2CppSystem.Object
+    {
+        static ReadOnlyCollection() { Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.ObjectModel", "ReadOnlyCollection`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
+        public ReadOnlyCollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ReadOnlyDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static ReadOnlyDictionary() { Il2CppClassPointerStore<ReadOnlyDictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.ObjectModel", "ReadOnlyDictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
+        public ReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Linq
+{
+    public class IGrouping<TKey, TElement> : Il2CppSystem.Object
+    {
+        static IGrouping() { Il2CppClassPointerStore<IGrouping<TKey, TElement>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Linq", "IGrouping`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TElement>.NativeClassPtr); }
+        public IGrouping(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ILookup<TKey, TElement> : Il2CppSystem.Object
+    {
+        static ILookup() { Il2CppClassPointerStore<ILookup<TKey, TElement>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Linq", "ILookup`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TElement>.NativeClassPtr); }
+        public ILookup(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Dynamic
+{
+    public class ExpandoObject : Il2CppSystem.Object
+    {
+        static ExpandoObject() { Il2CppClassPointerStore<ExpandoObject>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Dynamic", "ExpandoObject"); }
+        public ExpandoObject(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -12,6 +12,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
+using IntPtr = System.IntPtr;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 
