@@ -17,6 +17,14 @@ namespace Il2CppSystem
             var klass = IL2CPP.GetIl2CppClass("mscorlib.dll", namespaze, name);
             return typeArguments.Length == 0 ? klass : IL2CPP.MakeGenericClass(klass, typeArguments);
         }
+
+        /// <summary>Runs the object's native method of that name, rethrowing a native exception.</summary>
+        public static unsafe IntPtr Invoke(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase obj, IntPtr klass, string name, void** args = null)
+        {
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByName(klass, name), IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result;
+        }
     }
 
     public class Type : Object
@@ -100,6 +108,14 @@ namespace Il2CppSystem
     {
         static Nullable() { Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = Corlib.Class("System", "Nullable`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
         public Nullable(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A native nullable holding the value: its "hasValue" field set, its "value" field holding it.</summary>
+        public unsafe Nullable(T value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
+        {
+            var klass = Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr;
+            *(bool*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "hasValue"))) = true;
+            System.Runtime.CompilerServices.Unsafe.Write((void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "value"))), value);
+        }
     }
 
     public sealed class SequencePosition : ValueType
@@ -137,12 +153,7 @@ namespace Il2CppSystem.Collections.Generic
         static Dictionary() { Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = Corlib.Class("System.Collections.Generic", "Dictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr); }
         public Dictionary(IntPtr pointer) : base(pointer) { }
 
-        public unsafe Enumerator GetEnumerator()
-        {
-            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "GetEnumerator"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return new Enumerator(result);
-        }
+        public unsafe Enumerator GetEnumerator() => new Enumerator(Corlib.Invoke(this, Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "GetEnumerator"));
 
         public sealed class Enumerator : ValueType
         {

@@ -307,18 +307,36 @@ namespace Il2CppSystem.Collections.Concurrent
     {
         static ConcurrentQueue() { Il2CppClassPointerStore<ConcurrentQueue<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentQueue`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
         public ConcurrentQueue(IntPtr pointer) : base(pointer) { }
+
+        public unsafe int Count => IL2CPP.Unbox<int>(Il2CppSystem.Corlib.Invoke(this, Il2CppClassPointerStore<ConcurrentQueue<T>>.NativeClassPtr, "get_Count"));
     }
 
     public class ConcurrentBag<T> : Il2CppSystem.Object
     {
         static ConcurrentBag() { Il2CppClassPointerStore<ConcurrentBag<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentBag`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
         public ConcurrentBag(IntPtr pointer) : base(pointer) { }
+
+        public unsafe int Count => IL2CPP.Unbox<int>(Il2CppSystem.Corlib.Invoke(this, Il2CppClassPointerStore<ConcurrentBag<T>>.NativeClassPtr, "get_Count"));
     }
 
     public class ConcurrentStack<T> : Il2CppSystem.Object
     {
         static ConcurrentStack() { Il2CppClassPointerStore<ConcurrentStack<T>>.NativeClassPtr = Il2CppSystem.Corlib.Class("System.Collections.Concurrent", "ConcurrentStack`1", Il2CppClassPointerStore<T>.NativeClassPtr); }
         public ConcurrentStack(IntPtr pointer) : base(pointer) { }
+
+        public unsafe int Count => IL2CPP.Unbox<int>(Il2CppSystem.Corlib.Invoke(this, Il2CppClassPointerStore<ConcurrentStack<T>>.NativeClassPtr, "get_Count"));
+
+        public unsafe ConcurrentStack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConcurrentStack<T>>.NativeClassPtr))
+        {
+            Il2CppSystem.Corlib.Invoke(this, Il2CppClassPointerStore<ConcurrentStack<T>>.NativeClassPtr, ".ctor");
+        }
+
+        /// <summary>Pushes the item: an object by its pointer, a value by its address.</summary>
+        public unsafe void Push(T item)
+        {
+            var arg = item is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase obj ? obj.Pointer : (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref item);
+            Il2CppSystem.Corlib.Invoke(this, Il2CppClassPointerStore<ConcurrentStack<T>>.NativeClassPtr, "Push", (void**)&arg);
+        }
     }
 
     public class ConcurrentDictionary<TKey, TValue> : Il2CppSystem.Object

@@ -86,6 +86,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
         public T Cast<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(Pointer);
 
         public T TryCast<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(Pointer);
+
+        /// <summary>A native array of any rank, wrapped as a plain object (null for none); Cast
+        /// gives it its array view.</summary>
+        public static Il2CppObjectBase WrapNativeGenericArrayPointer(IntPtr pointer) => pointer == IntPtr.Zero ? null : new Il2CppObjectBase(pointer);
     }
 }
 
