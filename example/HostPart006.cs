@@ -50,11 +50,7 @@ namespace Example
             var writer = Il2CppClassPointerStore<MessagePackWriter>.NativeClassPtr;
             IL2CPP.RegisterMethodBody(writer, 100663687, (self, args) => { *(IntPtr*)ValueField(self, writer, "writer") = args[0]; return IntPtr.Zero; });
             IL2CPP.RegisterMethodBody(writer, 100663695, (self, args) => Append(self, 0xC0));
-            IL2CPP.RegisterMethodBody(writer, 100663730, (self, args) =>
-            {
-                var utf8 = Encoding.UTF8.GetBytes(IL2CPP.Il2CppStringToManaged(args[0]));
-                return Append(self, utf8.Length < 32 ? new[] { (byte)(0xA0 | utf8.Length) } : new byte[] { 0xD9, (byte)utf8.Length }, utf8);
-            });
+            IL2CPP.RegisterMethodBody(writer, 100663730, (self, args) => Append(self, Str(IL2CPP.Il2CppStringToManaged(args[0]))));
             IL2CPP.RegisterMethodBody(writer, 100663696, (self, args) => Append(self, SpanBytes(args[0])));
             IL2CPP.RegisterMethodBody(writer, 100663733, (self, args) =>
             {

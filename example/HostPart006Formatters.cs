@@ -195,7 +195,10 @@ namespace Example
         private static int[] Items(IntPtr collection)
         {
             var items = collection == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)FieldAddress(collection, "items");
-            return items == IntPtr.Zero ? Array.Empty<int>() : Enumerable.Range(0, new Il2CppStructArray<int>(items).Length).Select(i => new Il2CppStructArray<int>(items)[i]).ToArray();
+            if (items == IntPtr.Zero)
+                return Array.Empty<int>();
+            var array = new Il2CppStructArray<int>(items);
+            return Enumerable.Range(0, array.Length).Select(i => array[i]).ToArray();
         }
 
         private static IntPtr NewItems(IntPtr klass, int[] items)
@@ -226,10 +229,11 @@ namespace Example
 
         private static byte[] Int16(short value) => [0xD1, (byte)(value >> 8), (byte)value];
 
+        /// <summary>A string of up to 255 UTF-8 bytes: fixstr under 32, else str8.</summary>
         private static byte[] Str(string value)
         {
             var utf8 = Encoding.UTF8.GetBytes(value);
-            return [(byte)(0xA0 | utf8.Length), .. utf8];
+            return utf8.Length < 32 ? [(byte)(0xA0 | utf8.Length), .. utf8] : [0xD9, (byte)utf8.Length, .. utf8];
         }
 
         /// <summary>The next count bytes of the reader (a boxed reader value), which then stands past them.</summary>

@@ -49,10 +49,16 @@ namespace Il2CppSystem
         /// arguments' classes (IL2CPP.MakeGenericClass).</summary>
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
-            var classes = new IntPtr[typeArguments.Length];
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.MakeGenericClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value), ClassesOf(typeArguments))));
+        }
+
+        /// <summary>The native classes of the types.</summary>
+        internal static IntPtr[] ClassesOf(Il2CppReferenceArray<Type> types)
+        {
+            var classes = new IntPtr[types.Length];
             for (var i = 0; i < classes.Length; i++)
-                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value);
-            return internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.MakeGenericClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value), classes)));
+                classes[i] = IL2CPP.il2cpp_class_from_type(types[i].TypeHandle.value);
+            return classes;
         }
     }
 
@@ -219,10 +225,7 @@ namespace Il2CppSystem.Reflection
         /// reflection makes it (IL2CPP.MakeGenericMethod).</summary>
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            var classes = new IntPtr[typeArguments.Length];
-            for (var i = 0; i < classes.Length; i++)
-                classes[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value);
-            var method = IL2CPP.MakeGenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), classes);
+            var method = IL2CPP.MakeGenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.ClassesOf(typeArguments));
             return new MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero));
         }
     }
