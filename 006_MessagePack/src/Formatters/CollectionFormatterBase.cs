@@ -47,7 +47,7 @@ public class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TColl
 	{
 		// Fails early if this wrapper has no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Il2CppException exp;
+		IntPtr exp;
 		// Slot order must match the native signature: reader first, then options. The reader must
 		// be non-null; null options become a null pointer.
 		void** array = stackalloc void*[2]
@@ -113,7 +113,7 @@ public class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TColl
 	public unsafe CollectionFormatterBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TCollection>>.NativeClassPtr))
 	{
-		Il2CppException exp;
+		IntPtr exp;
 		void** param = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
