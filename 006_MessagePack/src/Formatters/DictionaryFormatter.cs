@@ -12,6 +12,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace MessagePack.Formatters;
@@ -49,8 +50,19 @@ public class DictionaryFormatterBase<TKey, TValue, TDictionary> : DictionaryForm
 // Deserialize Dictionary<,>
 public sealed class DictionaryFormatter<TKey, TValue> : DictionaryFormatterBase<TKey, TValue, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>.Enumerator, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>>
 {
-    public DictionaryFormatter()
+    public DictionaryFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DictionaryFormatter<TKey, TValue>>.NativeClassPtr))
     {
+    }
+
+    static DictionaryFormatter()
+    {
+        // Closes the native generic over the native types of the type arguments, so the
+        // parameterless constructor allocates an object of this class.
+        Il2CppClassPointerStore<DictionaryFormatter<TKey, TValue>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "DictionaryFormatter`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
+        })).TypeHandle.value);
     }
 
     public DictionaryFormatter(IntPtr pointer) : base(pointer)
@@ -89,8 +101,20 @@ public sealed class GenericDictionaryFormatter<TKey, TValue, TDictionary> :
 public sealed class GenericReadOnlyDictionaryFormatter<TKey, TValue, TDictionary> :
     DictionaryFormatterBase<TKey, TValue, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>, TDictionary>
 {
-    public GenericReadOnlyDictionaryFormatter()
+    public GenericReadOnlyDictionaryFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericReadOnlyDictionaryFormatter<TKey, TValue, TDictionary>>.NativeClassPtr))
     {
+    }
+
+    static GenericReadOnlyDictionaryFormatter()
+    {
+        // Closes the native generic over the native types of the type arguments, so the
+        // parameterless constructor allocates an object of this class.
+        Il2CppClassPointerStore<GenericReadOnlyDictionaryFormatter<TKey, TValue, TDictionary>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "GenericReadOnlyDictionaryFormatter`3"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDictionary>.NativeClassPtr))
+        })).TypeHandle.value);
     }
 
     public GenericReadOnlyDictionaryFormatter(IntPtr pointer) : base(pointer)
