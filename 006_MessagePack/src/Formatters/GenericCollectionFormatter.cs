@@ -33,7 +33,7 @@ public sealed class GenericCollectionFormatter<TElement, TCollection> : Collecti
 	public unsafe GenericCollectionFormatter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericCollectionFormatter<TElement, TCollection>>.NativeClassPtr))
 	{
-		Il2CppException exp;
+		IntPtr exp;
 		void** param = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
