@@ -33,7 +33,7 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 	{
 		// Fails early if this wrapper has no native object, before any argument is converted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Il2CppException exp;
+		IntPtr exp;
 		// Slots must follow the native parameter order: writer, list, options. The writer must be
 		// non-null, while a null list or null options is passed as a null pointer.
 		void** ptr = stackalloc void*[3]
@@ -51,7 +51,7 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 	public unsafe List<T> Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Il2CppException exp;
+		IntPtr exp;
 		void** ptr = stackalloc void*[2]
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader),
@@ -75,7 +75,7 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 	public unsafe ListFormatter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListFormatter<T>>.NativeClassPtr))
 	{
-		Il2CppException exp;
+		IntPtr exp;
 		void** param = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
