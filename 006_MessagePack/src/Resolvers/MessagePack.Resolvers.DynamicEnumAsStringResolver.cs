@@ -72,6 +72,7 @@ namespace MessagePack.Resolvers
             // Every other lookup depends on this pointer; the native type is located by assembly,
             // namespace and type name.
             Il2CppClassPointerStore<DynamicEnumAsStringResolver>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Resolvers", "DynamicEnumAsStringResolver");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicEnumAsStringResolver>.NativeClassPtr);
             NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicEnumAsStringResolver>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr_Options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicEnumAsStringResolver>.NativeClassPtr, "Options");
             // Both methods are located by metadata token rather than by name.
