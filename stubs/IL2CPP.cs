@@ -303,15 +303,6 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        /// <summary>As above, the native exception coming back as a managed one; generic, so that a
-        /// caller's "out var" takes the pointer form.</summary>
-        public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, out TException exc) where TException : Il2CppException
-        {
-            var result = il2cpp_runtime_invoke(method, obj, param, out IntPtr raised);
-            exc = raised == IntPtr.Zero ? null : (TException)new Il2CppException(raised);
-            return result;
-        }
-
         public static IntPtr il2cpp_object_new(IntPtr klass)
         {
             var obj = Alloc(Info(klass).InstanceSize);

@@ -41,12 +41,6 @@ namespace Il2CppInterop.Runtime
             if (returnedException != IntPtr.Zero)
                 throw new Il2CppException(returnedException);
         }
-
-        public static void RaiseExceptionIfNecessary(Il2CppException returnedException)
-        {
-            if (returnedException != null)
-                throw returnedException;
-        }
     }
 }
 

@@ -27,7 +27,7 @@ public class CollectionFormatterBase<TElement, TIntermediate, TCollection> : Col
 	public unsafe CollectionFormatterBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollectionFormatterBase<TElement, TIntermediate, TCollection>>.NativeClassPtr))
 	{
-		Il2CppException exp;
+		IntPtr exp;
 		void** param = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
