@@ -81,6 +81,7 @@ namespace MessagePack.Resolvers
         {
             // All later field and method lookups depend on this class pointer.
             Il2CppClassPointerStore<NativeDateTimeResolver>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Resolvers", "NativeDateTimeResolver");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeDateTimeResolver>.NativeClassPtr);
             NativeDateTimeResolver.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDateTimeResolver>.NativeClassPtr, "Instance");
             NativeDateTimeResolver.NativeFieldInfoPtr_Options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDateTimeResolver>.NativeClassPtr, "Options");
             NativeDateTimeResolver.NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDateTimeResolver>.NativeClassPtr, 100663967);

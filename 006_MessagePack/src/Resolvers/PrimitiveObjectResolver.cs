@@ -116,6 +116,7 @@ namespace MessagePack.Resolvers
         static PrimitiveObjectResolver()
         {
             Il2CppClassPointerStore<global::MessagePack.Resolvers.PrimitiveObjectResolver>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Resolvers", "PrimitiveObjectResolver");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::MessagePack.Resolvers.PrimitiveObjectResolver>.NativeClassPtr);
             NativeFieldInfoPtr_Instance = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MessagePack.Resolvers.PrimitiveObjectResolver>.NativeClassPtr, "Instance");
             NativeFieldInfoPtr_Options = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MessagePack.Resolvers.PrimitiveObjectResolver>.NativeClassPtr, "Options");
             // Both methods are looked up by metadata token rather than by name.
