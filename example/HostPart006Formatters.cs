@@ -55,13 +55,12 @@ namespace Example
             NativeMethodBody nothing = (self, args) => IntPtr.Zero;
             foreach (var (klass, constructor) in new[]
             {
-                (Formatter("ListFormatter`1"), 100664237), (Formatter("HashSetFormatter`1"), 100664279), (Formatter("DictionaryFormatterBase`5"), 100664391),
+                (Formatter("ListFormatter`1"), 100664237), (Formatter("HashSetFormatter`1"), 100664279),
                 (Formatter("TupleFormatter`2"), 100664836), (Formatter("ValueTupleFormatter`1"), 100664857), (Formatter("ForceInt16BlockFormatter"), 100664587),
                 (Formatter("NullableForceInt16BlockFormatter"), 100664591), (Formatter("NativeDateTimeFormatter"), 100664379),
                 (Il2CppClassPointerStore<Vector2Formatter>.NativeClassPtr, 100663828), (Il2CppClassPointerStore<Vector3Formatter>.NativeClassPtr, 100663831)
             })
                 IL2CPP.RegisterMethodBody(klass, constructor, nothing);
-            IL2CPP.RegisterMethodBody(Il2CppClassPointerStore<UnsafeBlitFormatterBase<Vector2>>.NativeClassPtr, ".ctor", nothing);
 
             IL2CPP.RegisterMethodBody(Formatter("ListFormatter`1"), 100664235, (self, args) => WriteArray(args, Items(args[1]).Select(Int).ToArray()));
             IL2CPP.RegisterMethodBody(Formatter("ListFormatter`1"), 100664236, (self, args) => ReadNil(args[0]) ? IntPtr.Zero : NewItems(list, ReadInts(args[0])));

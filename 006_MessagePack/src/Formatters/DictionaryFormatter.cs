@@ -88,8 +88,20 @@ public sealed class GenericDictionaryFormatter<TKey, TValue, TDictionary> :
     DictionaryFormatterBase<TKey, TValue, TDictionary>
     where TDictionary : new()
 {
-    public GenericDictionaryFormatter()
+    public GenericDictionaryFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericDictionaryFormatter<TKey, TValue, TDictionary>>.NativeClassPtr))
     {
+    }
+
+    static GenericDictionaryFormatter()
+    {
+        // Closes the native generic over the native types of the type arguments, so the
+        // parameterless constructor allocates an object of this class.
+        Il2CppClassPointerStore<GenericDictionaryFormatter<TKey, TValue, TDictionary>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "GenericDictionaryFormatter`3"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDictionary>.NativeClassPtr))
+        })).TypeHandle.value);
     }
 
     public GenericDictionaryFormatter(IntPtr pointer) : base(pointer)

@@ -3,6 +3,7 @@
  * apart from its three siblings.
  */
 using System;
+using Il2CppInterop.Runtime;
 using System.Buffers;
 using MessagePack;
 using UnityEngine;
@@ -12,7 +13,12 @@ namespace MessagePack.Unity.Extension
 {
     public class Vector4ArrayBlitFormatter : UnsafeBlitFormatterBase<Vector4>
     {
-        public Vector4ArrayBlitFormatter() { }
+        public Vector4ArrayBlitFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr)) { }
+
+        static Vector4ArrayBlitFormatter()
+        {
+            Il2CppClassPointerStore<Vector4ArrayBlitFormatter>.NativeClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Unity.Extension", "Vector4ArrayBlitFormatter");
+        }
 
         public Vector4ArrayBlitFormatter(nint pointer) : base(pointer) { }
 
