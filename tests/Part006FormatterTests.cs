@@ -22,6 +22,7 @@ public class Part006FormatterTests
         var writer = new MessagePackWriter(Host.NewBufferWriter());
         var reader = Host.NewReader(0x92, 1, 0xD1, 1, 0, 0x81, 0xA1, (byte)'a', 2, 0x93, 4, 4, 5, 0xC0);
         var list = new ListFormatter<int>();
+        Assert.Equal("MessagePack.Formatters.DictionaryFormatter`2", ClassOf(new DictionaryFormatter<string, int>()));
         new ListFormatter<int>().Serialize(ref writer, list.Deserialize(ref reader, options), options);
         new DictionaryFormatter<string, int>().Serialize(ref writer, new DictionaryFormatter<string, int>().Deserialize(ref reader, options), options);
         new HashSetFormatter<int>().Serialize(ref writer, new HashSetFormatter<int>().Deserialize(ref reader, options), options);
@@ -67,6 +68,7 @@ public class Part006FormatterTests
         var writer = new MessagePackWriter(Host.NewBufferWriter());
         blit.Serialize(ref writer, new Il2CppStructArray<Vector2>(new[] { new Vector2 { x = 1, y = 2 } }), Host.NewOptions());
         Assert.Equal(20, blit.TypeCode);
+        Assert.Equal("MessagePack.Unity.Extension.Vector2ArrayBlitFormatter", ClassOf(blit));
         Assert.Equal(new byte[] { 0xD7, 20, 0, 0, 0x80, 0x3F, 0, 0, 0, 0x40 }, Host.Bytes(writer.FlushAndGetArray()));
     }
 
