@@ -32,7 +32,7 @@ public sealed class MonoProtectionDisposal : Il2CppSystem.ValueType
         // The native invoke takes an array of argument pointers, so one stack slot holds the
         // pointer to the lock object.
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)lockObject);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(lockObject);
         // The instance is a boxed value type, so the native constructor is given the unboxed data
         // pointer where the fields are written, not the object header.
         System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MonoProtectionDisposal.NativeMethodInfoPtr__ctor_Internal_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ptr);
@@ -99,7 +99,7 @@ public sealed class MonoProtectionDisposal : Il2CppSystem.ValueType
             System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes through the runtime write barrier so the garbage collector sees the new
             // reference stored in this object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(MonoProtectionDisposal.NativeFieldInfoPtr_lockObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(MonoProtectionDisposal.NativeFieldInfoPtr_lockObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
@@ -114,7 +114,7 @@ public struct Nil
             Nil nil;
             // Copies the native static Default field's bytes into the local, so each read returns
             // a fresh copy.
-            IL2CPP.il2cpp_field_static_get_value(Nil.NativeFieldInfoPtr_Default, (void*)(&nil));
+            IL2CPP.il2cpp_field_static_get_value(Nil.NativeFieldInfoPtr_Default, &nil);
             return nil;
         }
     }
@@ -156,7 +156,7 @@ public abstract class SafeBitConverter : Il2CppSystem.Object
     {
         System.IntPtr ptr;
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         // Static method, so the instance pointer is zero.
         System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SafeBitConverter.NativeMethodInfoPtr_ToInt64_Internal_Static_Int64_ReadOnlySpan_1_Byte_0, default(System.IntPtr), (void**)args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -172,7 +172,7 @@ public abstract class SafeBitConverter : Il2CppSystem.Object
     {
         System.IntPtr ptr;
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SafeBitConverter.NativeMethodInfoPtr_ToUInt64_Internal_Static_UInt64_ReadOnlySpan_1_Byte_0, default(System.IntPtr), (void**)args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -185,7 +185,7 @@ public abstract class SafeBitConverter : Il2CppSystem.Object
     {
         System.IntPtr ptr;
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SafeBitConverter.NativeMethodInfoPtr_ToUInt16_Internal_Static_UInt16_ReadOnlySpan_1_Byte_0, default(System.IntPtr), (void**)args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -198,7 +198,7 @@ public abstract class SafeBitConverter : Il2CppSystem.Object
     {
         System.IntPtr ptr;
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SafeBitConverter.NativeMethodInfoPtr_ToUInt32_Internal_Static_UInt32_ReadOnlySpan_1_Byte_0, default(System.IntPtr), (void**)args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);

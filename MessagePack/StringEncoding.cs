@@ -43,8 +43,8 @@ public static class StringEncoding
 		// the conversion throws before any call. The encoding goes through the plain conversion,
 		// which accepts null.
 		IntPtr* intPtr = stackalloc IntPtr[2];
-		*intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)encoding);
-		*(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)bytes));
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(encoding);
+		*(IntPtr*)((nuint)intPtr + checked(1u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
 		// The instance pointer is zero because the target method is static. Any native exception
 		// is rethrown before the result is converted.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StringEncoding.NativeMethodInfoPtr_GetString_Internal_Static_String_Encoding_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)intPtr, out exc);
@@ -76,7 +76,7 @@ public static class StringEncoding
 		}
 		set
 		{
-			IntPtr value2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_field_static_set_value(StringEncoding.NativeFieldInfoPtr_UTF8, (void*)value2);
 		}
 	}

@@ -54,7 +54,7 @@ public static class Utilities
 			// async result, which may be null.
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-			*(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(result);
+			*(IntPtr*)((nuint)intPtr + checked(1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(result);
 			IL2CPP.il2cpp_runtime_invoke(Utilities.GetWriterBytesAction<TArg>.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_MessagePackWriter_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

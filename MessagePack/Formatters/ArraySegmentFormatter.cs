@@ -45,7 +45,7 @@ namespace MessagePack.Formatters
             // options alone is converted without the NotNull check, which leaves it free to be
             // null.
             voidPtr[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArraySegmentFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ArraySegment_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArraySegmentFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ArraySegment_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             // Converts a non-zero exception pointer from the invoke into a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
@@ -65,7 +65,7 @@ namespace MessagePack.Formatters
             void** voidPtr = stackalloc void*[2];
             *voidPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
             voidPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArraySegmentFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ArraySegment_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArraySegmentFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ArraySegment_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return new ArraySegment<T>(num);
         }
@@ -81,7 +81,7 @@ namespace MessagePack.Formatters
         {
             IntPtr zero = IntPtr.Zero;
             void** voidPtr = (void**) null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArraySegmentFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ArraySegmentFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

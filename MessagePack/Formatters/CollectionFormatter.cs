@@ -179,7 +179,7 @@ public sealed class NonGenericInterfaceCollectionFormatter : Il2CppSystem.Object
         {
             // The explicit cast throws InvalidCastException for a non-null value that is not an
             // interop object. A null value passes the cast unchanged.
-            IL2CPP.il2cpp_field_static_set_value(InstanceFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(InstanceFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -268,7 +268,7 @@ public sealed class NonGenericInterfaceEnumerableFormatter : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(InstanceFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(InstanceFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     [CallerCountAttribute(0)]
@@ -356,7 +356,7 @@ public sealed class NonGenericInterfaceListFormatter : Il2CppSystem.Object
         set
         {
             // Non-interop values fail at the cast before anything is written to the native field.
-            IL2CPP.il2cpp_field_static_set_value(InstanceFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(InstanceFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>

@@ -29,7 +29,7 @@ public class CollectionFormatterBase<TElement, TCollection> : CollectionFormatte
 	{
 		IntPtr exp;
 		void** param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 

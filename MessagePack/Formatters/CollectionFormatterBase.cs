@@ -55,7 +55,7 @@ public class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TColl
 			(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(options)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TCollection_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TCollection_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 		// Turns the returned pointer into TCollection. The flags mark it as an object pointer
 		// rather than a field address, with value types arriving boxed, as il2cpp_runtime_invoke
@@ -75,7 +75,7 @@ public class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TColl
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(options)
 		};
-		Invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TCollection_MessagePackSerializerOptions_0, (void**)array);
+		Invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TCollection_MessagePackSerializerOptions_0, array);
 	}
 
 	public virtual unsafe Il2CppSystem.Nullable<int> GetCount(TCollection sequence)
@@ -115,7 +115,7 @@ public class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TColl
 	{
 		IntPtr exp;
 		void** param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 

@@ -38,7 +38,7 @@ public sealed class ConcurrentDictionaryFormatter<TKey, TValue> : DictionaryForm
     {
         IntPtr exc = IntPtr.Zero;
         void** intPtrs = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
         // A native exception from the constructor call is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -60,7 +60,7 @@ namespace MessagePack.Formatters
 				IntPtr result;
 				// The static field holds an object reference, so one pointer-sized local is enough
 				// to receive the copied value.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_collectionCreator, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_collectionCreator, &result);
 				var ptr = result;
 				Il2CppSystem.Func<int, TEqualityComparer, TCollection> returnObject;
 				// A zero pointer means the native field is unset and maps to null; any other
@@ -111,7 +111,7 @@ namespace MessagePack.Formatters
 			Il2CppException.RaiseExceptionIfNecessary(arg2);
 			// A value-type result comes back boxed. Unboxing yields a pointer to the DateTime data
 			// inside the box, and dereferencing copies the struct out to the caller.
-			return *(Il2CppSystem.DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace MessagePack.Formatters
 				IntPtr result;
 				// Copies the current reference stored in the native static Instance field into
 				// result.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &result);
 				var ptr = result;
 				NativeDateTimeFormatter returnObject;
 				// Zero maps to null; any other pointer is returned as a wrapper from
@@ -222,7 +222,7 @@ namespace MessagePack.Formatters
 			Il2CppStructArray<Il2CppSystem.DateTime> returnObject;
 			// A zero return from the native method becomes a null array; otherwise the native
 			// array pointer is wrapped through Il2CppObjectPool.
-			if (value == (IntPtr)0)
+			if (value == 0)
 				returnObject = null;
 			else
 				returnObject = Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.DateTime>>(ptr);
@@ -265,7 +265,7 @@ namespace MessagePack.Formatters
 			{
 				IntPtr result;
 				// Reads the native static Instance reference into result.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &result);
 				var ptr = result;
 				NativeDateTimeArrayFormatter returnObject;
 				// Zero maps to null; any other pointer becomes a wrapper from Il2CppObjectPool.

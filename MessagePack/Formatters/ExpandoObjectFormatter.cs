@@ -136,7 +136,7 @@ public class ExpandoObjectFormatter : Il2CppSystem.Object
         {
             // The cast requires a non-null value to derive from Il2CppObjectBase, so only
             // interop-backed formatters can be stored here.
-            IL2CPP.il2cpp_field_static_set_value(ExpandoObjectFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(ExpandoObjectFormatter.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

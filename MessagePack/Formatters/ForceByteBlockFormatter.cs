@@ -26,7 +26,7 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				// A zero field value is returned as null; otherwise the pool supplies a wrapper
 				// for the native object.
@@ -36,7 +36,7 @@ namespace MessagePack.Formatters
 			{
 				// Il2CppObjectBaseToPtr turns null into a zero pointer, so assigning null clears
 				// the native field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace MessagePack.Formatters
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns a value-type result boxed, so the result is unboxed to reach its
 			// data and exactly one byte is read from it.
-			return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static ForceByteBlockFormatter()

@@ -58,7 +58,7 @@ public sealed unsafe class ForceInt16BlockArrayFormatter : Il2CppSystem.Object
         set
         {
             // A null value becomes a zero pointer, which the getter then reports as null.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(global::System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -86,8 +86,8 @@ public sealed unsafe class ForceInt16BlockArrayFormatter : Il2CppSystem.Object
         // objects.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Int16_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -102,7 +102,7 @@ public sealed unsafe class ForceInt16BlockArrayFormatter : Il2CppSystem.Object
         // order.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Int16_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         global::System.IntPtr ptr2 = intPtr2;

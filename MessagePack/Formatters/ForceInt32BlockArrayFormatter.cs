@@ -56,7 +56,7 @@ public sealed unsafe class ForceInt32BlockArrayFormatter : Il2CppSystem.Object
         {
             // Assigning null writes a zero pointer, clearing the shared instance for managed and
             // native readers alike.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(global::System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -81,8 +81,8 @@ public sealed unsafe class ForceInt32BlockArrayFormatter : Il2CppSystem.Object
         // leaves null handling to the native method.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         // this is passed as the target object, separately from the argument slots.
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Int32_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -98,7 +98,7 @@ public sealed unsafe class ForceInt32BlockArrayFormatter : Il2CppSystem.Object
         // here before the native call.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Checked before the result is touched, so an exception reported by the native side is
         // raised instead of being returned as null.

@@ -53,7 +53,7 @@ public sealed unsafe class ForceInt32BlockFormatter : Il2CppSystem.Object
         {
             // Writes the wrapper's native pointer into the shared field, replacing the instance
             // that every later read of Instance returns.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(global::System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -78,13 +78,13 @@ public sealed unsafe class ForceInt32BlockFormatter : Il2CppSystem.Object
         // a native object.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Value-type results come back boxed, so the pointer is unboxed to reach the raw 4-byte
         // integer; a boxed 7, for example, is read straight back as 7. This read happens only
         // after any native exception has been raised.
-        return *(int*)(global::System.IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     static ForceInt32BlockFormatter()

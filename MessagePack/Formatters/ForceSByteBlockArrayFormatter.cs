@@ -30,7 +30,7 @@ namespace MessagePack.Formatters
 				IntPtr intPtr;
 				// The field holds an object reference, so the runtime copies one pointer into the
 				// local.
-				IL2CPP.il2cpp_field_static_get_value(ForceSByteBlockArrayFormatter.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ForceSByteBlockArrayFormatter.NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				ForceSByteBlockArrayFormatter result;
 				// A zero pointer means the native field is unset, and it is returned as null

@@ -27,7 +27,7 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				// A zero field value gives null; otherwise the pool supplies the managed wrapper.
 				return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<ForceSByteBlockFormatter>(intPtr2) : null;
@@ -35,7 +35,7 @@ namespace MessagePack.Formatters
 			set
 			{
 				// A null value is converted to a zero pointer, which clears the native field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace MessagePack.Formatters
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The value-type result comes back boxed, so it is unboxed and a single signed byte is
 			// read from its data.
-			return *(sbyte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static ForceSByteBlockFormatter()

@@ -28,7 +28,7 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				// A zero pointer means the native field is unset, so null is returned rather than
 				// a wrapper.
@@ -42,7 +42,7 @@ namespace MessagePack.Formatters
 			{
 				// Il2CppObjectBaseToPtr yields a zero pointer for null, so assigning null clears
 				// the native field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

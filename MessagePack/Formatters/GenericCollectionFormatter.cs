@@ -35,7 +35,7 @@ public sealed class GenericCollectionFormatter<TElement, TCollection> : Collecti
 	{
 		IntPtr exp;
 		void** param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 

@@ -23,7 +23,7 @@ public sealed class IgnoreFormatter<T> : Il2CppSystem.Object
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = Il2CppObjectBaseToPtrNotNull(reader);
-		*(long*)((ulong)ptr + (ulong)(nuint)1 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(options);
+		*(long*)((ulong)ptr + 1 * (ulong)(nuint)8uL) = Il2CppObjectBaseToPtr(options);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<T>(ptr2, false, true);

@@ -25,7 +25,7 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(Int16Formatter.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Int16Formatter.NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				Int16Formatter result;
 				// A zero pointer in the field is reported as null.

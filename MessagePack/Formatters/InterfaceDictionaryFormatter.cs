@@ -36,7 +36,7 @@ public sealed class InterfaceDictionaryFormatter<TKey, TValue> : DictionaryForma
         // intermediateCollection is passed as zero.
         IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_IDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_IDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, this.Pointer, (void**)intPtr2, out intPtr);
         // The native call reports an exception through intPtr rather than throwing, so this check
         // must come before the result is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -64,7 +64,7 @@ public sealed class InterfaceDictionaryFormatter<TKey, TValue> : DictionaryForma
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InterfaceDictionaryFormatter<TKey, TValue>>.NativeClassPtr))
     {
         IntPtr intPtr;
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

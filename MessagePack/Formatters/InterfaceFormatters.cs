@@ -288,8 +288,8 @@ namespace MessagePack.Formatters
             // sizeof(nint) is 8, so slot 1 sits at ptr+8 and slot 2 at ptr+16.
             nint* ptr = stackalloc nint[3];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-            *(nint*)((ulong)(nint)ptr + (ulong)1u * (ulong)(uint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            *(nint*)((ulong)(nint)ptr + (ulong)2u * (ulong)(uint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(nint*)((ulong)(nint)ptr + 1u * (ulong)(uint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)((ulong)(nint)ptr + 2u * (ulong)(uint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             // The writer must map to a non-null native object, while a null value or options goes
             // through as a zero pointer.
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_IGrouping_2_TKey_TElement_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -310,7 +310,7 @@ namespace MessagePack.Formatters
             // and go through as zero.
             nint* ptr = stackalloc nint[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-            *(nint*)((ulong)(nint)ptr + (ulong)1u * (ulong)(uint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(nint*)((ulong)(nint)ptr + 1u * (ulong)(uint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             // Runs the native Deserialize on this instance; a native error becomes a managed
             // exception before the result is read.
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_IGrouping_2_TKey_TElement_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -46,7 +46,7 @@ public sealed class InterfaceReadOnlyDictionaryFormatter<TKey, TValue> : Diction
         // intermediateCollection, and a null collection is passed as a zero pointer.
         void** array = stackalloc void*[1];
         *(IntPtr*)(void*)array = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InterfaceReadOnlyDictionaryFormatter<TKey, TValue>.NativeMethodInfoPtr_Complete_Protected_Virtual_IReadOnlyDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InterfaceReadOnlyDictionaryFormatter<TKey, TValue>.NativeMethodInfoPtr_Complete_Protected_Virtual_IReadOnlyDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exc);
         // A native exception captured in exc is rethrown here as a managed exception, so the
         // result is read only after a successful call.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,7 +63,7 @@ public sealed class InterfaceReadOnlyDictionaryFormatter<TKey, TValue> : Diction
     {
         IntPtr exc = IntPtr.Zero;
         void** intPtrs = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

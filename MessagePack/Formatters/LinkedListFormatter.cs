@@ -50,7 +50,7 @@ public sealed class LinkedListFormatter<T> : CollectionFormatterBase<T, LinkedLi
             LinkedList<T> le;
             // A zero result becomes null instead of a wrapper around a zero pointer; any other
             // pointer gets its managed wrapper from the object pool.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == 0)
             {
                 le = null;
             }

@@ -42,7 +42,7 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(value),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(options)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_List_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_List_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 
@@ -57,12 +57,12 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 			(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(options)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_List_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_List_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 		IntPtr il2CppObjectPtr = intPtr;
 		// A zero pointer means the native method returned null; any other pointer is handed to the
 		// object pool, which supplies the managed List<T> wrapper.
-		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<T>>(il2CppObjectPtr);
+		return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<T>>(il2CppObjectPtr);
 	}
 
 	/// <summary>
@@ -77,7 +77,7 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 	{
 		IntPtr exp;
 		void** param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exp);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
 	}
 

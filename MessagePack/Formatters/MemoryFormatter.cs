@@ -38,7 +38,7 @@ namespace MessagePack.Formatters
             // Unlike the other arguments, options goes through the conversion without NotNull, so
             // it is the one argument left free to be null.
             voidPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MemoryFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Memory_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MemoryFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Memory_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             // If the invoke reported an exception through zero, it is rethrown here as a managed
             // exception; otherwise the method just returns.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -57,7 +57,7 @@ namespace MessagePack.Formatters
             void** voidPtr = stackalloc void*[2];
             *voidPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
             voidPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MemoryFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Memory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MemoryFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Memory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return new Memory<T>(num);
         }
@@ -74,7 +74,7 @@ namespace MessagePack.Formatters
         {
             IntPtr zero = IntPtr.Zero;
             void** voidPtr = (void**) null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MemoryFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(MemoryFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -64,7 +64,7 @@ namespace MessagePack.Formatters
             // platform, e.g. 2 * 8 / 8 on 64-bit.
             IntPtr* ptr = stackalloc nint[2 * sizeof(nint) / sizeof(nint)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(ptr + 1 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
             // The native method returns its value-type result boxed; `ptr2` points to that box.
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Guid_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -115,7 +115,7 @@ namespace MessagePack.Formatters
                 // The value is cast to `Il2CppObjectBase` to get its native pointer, so assigning
                 // an implementation that is not such a wrapper throws `InvalidCastException`; null
                 // is stored as a null pointer.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -149,7 +149,7 @@ namespace MessagePack.Formatters
             var intPtr = (IntPtr)0;
             IntPtr* ptr = stackalloc nint[2 * sizeof(nint) / sizeof(nint)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(ptr + 1 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Decimal_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the boxed result as a decimal, so the native method must return a decimal box;
@@ -186,7 +186,7 @@ namespace MessagePack.Formatters
             set
             {
                 // The assigned value must derive from `Il2CppObjectBase` or the cast throws.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -216,7 +216,7 @@ namespace MessagePack.Formatters
             var intPtr = (IntPtr)0;
             IntPtr* ptr = stackalloc nint[2 * sizeof(nint) / sizeof(nint)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(ptr + 1 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Int16_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(short*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -228,8 +228,8 @@ namespace MessagePack.Formatters
             // The short goes by the address of its value, as a native value argument does.
             IntPtr* ptr = stackalloc nint[3 * sizeof(nint) / sizeof(nint)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = (IntPtr)(&value);
-            *(ptr + (nint)2 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(ptr + 1 * (nint)sizeof(nint) / sizeof(nint)) = (IntPtr)(&value);
+            *(ptr + 2 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Int16_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -294,8 +294,8 @@ namespace MessagePack.Formatters
             // order.
             IntPtr* ptr = stackalloc nint[3 * sizeof(nint) / sizeof(nint)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            *(ptr + (nint)2 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(ptr + 1 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+            *(ptr + 2 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_Int16_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // The native method returns nothing, so only the exception pointer is checked.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -308,7 +308,7 @@ namespace MessagePack.Formatters
             var intPtr = (IntPtr)0;
             IntPtr* ptr = stackalloc nint[2 * sizeof(nint) / sizeof(nint)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-            *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
+            *(ptr + 1 * (nint)sizeof(nint) / sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(options);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_Int16_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // `ptr2` is the boxed object the native call returned, and the wrapper is built around

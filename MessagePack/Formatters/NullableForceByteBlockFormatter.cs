@@ -28,7 +28,7 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				// Zero means the field is unset and maps to null; any other pointer is wrapped
 				// through the pool.
@@ -37,7 +37,7 @@ namespace MessagePack.Formatters
 			set
 			{
 				// A null value becomes a zero pointer, which clears the native field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -55,7 +55,7 @@ public sealed unsafe class NullableForceInt32BlockFormatter : Il2CppSystem.Objec
         {
             // Stores the native pointer of value; passing null stores a zero pointer, so the
             // getter returns null afterwards.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(global::System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -81,8 +81,8 @@ public sealed unsafe class NullableForceInt32BlockFormatter : Il2CppSystem.Objec
         // before the call is made.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (2u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         // The native method writes through writer; any exception it reports is captured in intPtr
         // and rethrown on the next line.
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_Int32_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -98,7 +98,7 @@ public sealed unsafe class NullableForceInt32BlockFormatter : Il2CppSystem.Objec
         // Two slots: reader, which must have a native object, then options, which may be null.
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)(UIntPtr)2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-        *(IntPtr*)((UIntPtr)((void*)ptr) + ((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+        *(IntPtr*)((UIntPtr)((void*)ptr) + (1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
         // The returned pointer is the boxed result of the native Deserialize.
         global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

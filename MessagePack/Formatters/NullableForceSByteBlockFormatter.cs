@@ -25,7 +25,7 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(NullableForceSByteBlockFormatter.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NullableForceSByteBlockFormatter.NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				NullableForceSByteBlockFormatter result;
 				// An unset native field reads back as null instead of as a wrapper around a zero

@@ -26,7 +26,7 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr;
 				// The runtime copies the field's object pointer into the local.
-				IL2CPP.il2cpp_field_static_get_value(NullableInt16Formatter.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NullableInt16Formatter.NativeFieldInfoPtr_Instance, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				NullableInt16Formatter result;
 				// An unset field reads as null instead of producing a wrapper over a zero pointer.

@@ -94,7 +94,7 @@ public sealed class QueueFormatter<T> : CollectionFormatterBase<T, Queue<T>, Que
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             var intPtr4 = intPtr3;
             Queue<T> le;
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == 0)
             {
                 le = null;
             }

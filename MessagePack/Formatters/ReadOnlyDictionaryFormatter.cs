@@ -37,7 +37,7 @@ public sealed class ReadOnlyDictionaryFormatter<TKey, TValue> : DictionaryFormat
         // null collection goes across as zero.
         IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_ReadOnlyDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_ReadOnlyDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, this.Pointer, (void**)intPtr2, out intPtr);
         // The native call reports exceptions through intPtr, so this check must precede any use of
         // the result.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -65,7 +65,7 @@ public sealed class ReadOnlyDictionaryFormatter<TKey, TValue> : DictionaryFormat
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlyDictionaryFormatter<TKey, TValue>>.NativeClassPtr))
     {
         IntPtr intPtr;
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

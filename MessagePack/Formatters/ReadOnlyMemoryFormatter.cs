@@ -44,7 +44,7 @@ namespace MessagePack.Formatters
             voidPtr[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr(options);
             // Calls the native method on this wrapper's object. A native exception is not thrown
             // across the call; its pointer comes back through zero instead.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlyMemory_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlyMemory_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -63,7 +63,7 @@ namespace MessagePack.Formatters
             void** voidPtr = stackalloc void*[2];
             *voidPtr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
             voidPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlyMemory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlyMemory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return new ReadOnlyMemory<T>(num);
         }
@@ -80,7 +80,7 @@ namespace MessagePack.Formatters
             IntPtr zero = IntPtr.Zero;
             // The native constructor takes no parameters, so no argument array is built.
             void** voidPtr = (void**) null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

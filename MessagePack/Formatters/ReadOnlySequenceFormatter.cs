@@ -43,7 +43,7 @@ namespace MessagePack.Formatters
             // struct's data, as the runtime's invoke expects for value-type arguments.
             voidPtr[1] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
             voidPtr[2] = (void*) IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlySequenceFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlySequence_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlySequenceFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlySequence_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             // Any exception recorded during the native call is raised here, so a failed write
             // never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -66,7 +66,7 @@ namespace MessagePack.Formatters
             // options may be null here, since it is converted without the NotNull check applied to
             // reader and this.
             voidPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlySequenceFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlySequence_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlySequenceFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlySequence_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return new ReadOnlySequence<T>(num);
         }
@@ -82,7 +82,7 @@ namespace MessagePack.Formatters
         {
             IntPtr zero = IntPtr.Zero;
             void** voidPtr = (void**) null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlySequenceFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReadOnlySequenceFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -37,7 +37,7 @@ public sealed class SortedDictionaryFormatter<TKey, TValue> : DictionaryFormatte
         // The argument array has one slot holding the collection pointer, and null becomes zero.
         IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_SortedDictionary_2_TKey_TValue_SortedDictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_SortedDictionary_2_TKey_TValue_SortedDictionary_2_TKey_TValue_0, this.Pointer, (void**)intPtr2, out intPtr);
         // Native exceptions come back through intPtr, so this check runs before the returned
         // pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -66,7 +66,7 @@ public sealed class SortedDictionaryFormatter<TKey, TValue> : DictionaryFormatte
         nint intPtr;
         IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
-        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_TKey_TValue_SortedDictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_TKey_TValue_SortedDictionary_2_TKey_TValue_0, this.Pointer, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Unlike Complete, the returned pointer is wrapped in a new Enumerator directly, with no
         // zero check and no lookup of an existing wrapper.
@@ -82,7 +82,7 @@ public sealed class SortedDictionaryFormatter<TKey, TValue> : DictionaryFormatte
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SortedDictionaryFormatter<TKey, TValue>>.NativeClassPtr))
     {
         IntPtr intPtr;
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

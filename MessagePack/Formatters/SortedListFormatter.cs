@@ -33,7 +33,7 @@ public sealed class SortedListFormatter<TKey, TValue> : DictionaryFormatterBase<
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SortedListFormatter<TKey, TValue>>.NativeClassPtr))
     {
         IntPtr intPtr;
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -96,7 +96,7 @@ public sealed class StackFormatter<T> : CollectionFormatterBase<T, Il2CppArrayBa
             Stack<T> le;
             // Zero maps to null, so callers never receive a wrapper over a zero pointer; nonzero
             // pointers go through the object pool.
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == 0)
             {
                 le = null;
             }

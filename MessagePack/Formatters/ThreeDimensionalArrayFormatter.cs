@@ -25,8 +25,8 @@ public sealed class ThreeDimensionalArrayFormatter<T> : Il2CppSystem.Object
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = Il2CppObjectBaseToPtrNotNull(writer);
-		*(long*)((ulong)ptr + (ulong)(nuint)1 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(value);
-		*(long*)((ulong)ptr + (ulong)(nuint)2 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(options);
+		*(long*)((ulong)ptr + 1 * (ulong)(nuint)8uL) = Il2CppObjectBaseToPtr(value);
+		*(long*)((ulong)ptr + 2 * (ulong)(nuint)8uL) = Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -39,7 +39,7 @@ public sealed class ThreeDimensionalArrayFormatter<T> : Il2CppSystem.Object
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = Il2CppObjectBaseToPtrNotNull(reader);
-		*(long*)((ulong)ptr + (ulong)(nuint)1 * (ulong)(nuint)8uL) = (long)Il2CppObjectBaseToPtr(options);
+		*(long*)((ulong)ptr + 1 * (ulong)(nuint)8uL) = Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Il2CppObjectBase.WrapNativeGenericArrayPointer(intPtr2);

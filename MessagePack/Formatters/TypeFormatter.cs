@@ -41,14 +41,14 @@ namespace MessagePack.Formatters
 			get
 			{
 				IntPtr ptr;
-				IL2CPP.il2cpp_field_static_get_value(TypeFormatter<T>.NativeFieldInfoPtr_Instance, (void*)(&ptr));
-				return ptr == (IntPtr)0 ? null : Il2CppObjectPool.Get<IMessagePackFormatter<T>>(ptr);
+				IL2CPP.il2cpp_field_static_get_value(TypeFormatter<T>.NativeFieldInfoPtr_Instance, &ptr);
+				return ptr == 0 ? null : Il2CppObjectPool.Get<IMessagePackFormatter<T>>(ptr);
 			}
 			set
 			{
 				// Writing null stores a zero pointer. Any other value is cast to Il2CppObjectBase,
 				// so it must wrap a native object or the cast throws.
-				IL2CPP.il2cpp_field_static_set_value(TypeFormatter<T>.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(TypeFormatter<T>.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace MessagePack.Formatters
 		public unsafe TypeFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypeFormatter<T>>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(TypeFormatter<T>.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
-			bool flag = ex != (IntPtr)0;
+			bool flag = ex != 0;
 			if (flag)
 			{
 				throw new Il2CppException(ex);
@@ -81,7 +81,7 @@ namespace MessagePack.Formatters
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(TypeFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
-			bool flag = ex != (IntPtr)0;
+			bool flag = ex != 0;
 			if (flag)
 			{
 				throw new Il2CppException(ex);

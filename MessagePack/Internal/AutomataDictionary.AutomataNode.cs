@@ -103,14 +103,14 @@ namespace MessagePack.Internal
                     // The address is the node's native pointer plus the field offset found at
                     // runtime. With an offset of 16, the eight bytes from 16 to 23 past the node's
                     // start are read as one ulong.
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
                     return *(ulong*) (void*) objectPointer;
                 }
                 set
                 {
                     // The setter writes those same eight bytes directly, so the new key is visible
                     // to native code as soon as the store completes.
-                    ulong* writeOffset = (ulong*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
+                    ulong* writeOffset = (ulong*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
                     *writeOffset = value;
                 }
             }
@@ -123,12 +123,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
+                    IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
                     return *(int*) readOffset;
                 }
                 set
                 {
-                    IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
+                    IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
                     *(int*) writeOffset = value;
                 }
             }
@@ -142,7 +142,7 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OriginalKey));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OriginalKey));
                     // The field holds a pointer, so it is dereferenced first, and the native
                     // string it points at is what gets converted.
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*) objectPointer);
@@ -165,14 +165,14 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     ReferenceArray_AutomataNode gcHandleTarget;
                     
                     // A zero pointer means no array is stored and returns null, so callers must
                     // check for null before indexing.
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -188,7 +188,7 @@ namespace MessagePack.Internal
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Replacing the array goes through the write barrier, like every reference
                     // store here. Il2CppObjectBaseToPtr lets a null value clear the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -200,12 +200,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextKeys));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextKeys));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     Il2CppStructArray<ulong> gcHandleTarget;
                     
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -219,7 +219,7 @@ namespace MessagePack.Internal
                 set
                 {
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextKeys)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextKeys)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -231,12 +231,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+                    IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
                     return *(int*) readOffset;
                 }
                 set
                 {
-                    IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+                    IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
                     *(int*) writeOffset = value;
                 }
             }
@@ -285,7 +285,7 @@ namespace MessagePack.Internal
                 
                 // Zero means the native call produced no node. Callers must test for null before
                 // following the result.
-                if ((nint) gcHandle == IntPtr.Zero)
+                if (gcHandle == IntPtr.Zero)
                 {
                     gcHandleTarget = null;
                 }
@@ -333,7 +333,7 @@ namespace MessagePack.Internal
                 
                 IEnumerable_1_AutomataNode gcHandleTarget;
                 
-                if ((nint) gcHandle == IntPtr.Zero)
+                if (gcHandle == IntPtr.Zero)
                 {
                     gcHandleTarget = null;
                 }
@@ -439,7 +439,7 @@ namespace MessagePack.Internal
                         
                         AutomataDictionary.AutomataNode gcHandleTarget;
                         
-                        if ((nint) gcHandle == IntPtr.Zero)
+                        if (gcHandle == IntPtr.Zero)
                         {
                             gcHandleTarget = null;
                         }
@@ -501,7 +501,7 @@ namespace MessagePack.Internal
                         
                         Object gcHandleTarget;
                         
-                        if ((nint) gcHandle == IntPtr.Zero)
+                        if (gcHandle == IntPtr.Zero)
                         {
                             gcHandleTarget = null;
                         }
@@ -530,7 +530,7 @@ namespace MessagePack.Internal
                     
                     IEnumerator_1_AutomataNode gcHandleTarget;
                     
-                    if ((nint) gcHandle == IntPtr.Zero)
+                    if (gcHandle == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -558,7 +558,7 @@ namespace MessagePack.Internal
                     
                     IEnumerator gcHandleTarget;
                     
-                    if ((nint) gcHandle == IntPtr.Zero)
+                    if (gcHandle == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -578,12 +578,12 @@ namespace MessagePack.Internal
                 {
                     get
                     {
-                        IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                        IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                         return *(int*) readOffset;
                     }
                     set
                     {
-                        IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                        IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                         *(int*) writeOffset = value;
                     }
                 }
@@ -596,12 +596,12 @@ namespace MessagePack.Internal
                 {
                     get
                     {
-                        IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                        IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                         IntPtr obj = *(IntPtr*) objectPointer;
                         
                         AutomataDictionary.AutomataNode gcHandleTarget;
                         
-                        if ((nint) obj == IntPtr.Zero)
+                        if (obj == IntPtr.Zero)
                         {
                             gcHandleTarget = null;
                         }
@@ -617,7 +617,7 @@ namespace MessagePack.Internal
                         IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Stored through the write barrier so the native garbage collector sees
                         // the node now referenced from this object.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
@@ -628,12 +628,12 @@ namespace MessagePack.Internal
                 {
                     get
                     {
-                        IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+                        IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
                         return *(int*) readOffset;
                     }
                     set
                     {
-                        IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+                        IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
                         *(int*) writeOffset = value;
                     }
                 }
@@ -645,12 +645,12 @@ namespace MessagePack.Internal
                 {
                     get
                     {
-                        IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                        IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                         IntPtr obj = *(IntPtr*) objectPointer;
                         
                         AutomataDictionary.AutomataNode gcHandleTarget;
                         
-                        if ((nint) obj == IntPtr.Zero)
+                        if (obj == IntPtr.Zero)
                         {
                             gcHandleTarget = null;
                         }
@@ -664,7 +664,7 @@ namespace MessagePack.Internal
                     set
                     {
                         IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
@@ -676,12 +676,12 @@ namespace MessagePack.Internal
                 {
                     get
                     {
-                        IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+                        IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
                         return *(int*) readOffset;
                     }
                     set
                     {
-                        IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+                        IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
                         *(int*) writeOffset = value;
                     }
                 }
@@ -871,7 +871,7 @@ namespace MessagePack.Internal
                     
                     Object gcHandleTarget;
                     
-                    if ((nint) gcHandle == IntPtr.Zero)
+                    if (gcHandle == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -900,7 +900,7 @@ namespace MessagePack.Internal
                 
                 IEnumerator_1_KeyValuePair_2_String_Int32_ gcHandleTarget;
                 
-                if ((nint) gcHandle == IntPtr.Zero)
+                if (gcHandle == IntPtr.Zero)
                 {
                     gcHandleTarget = null;
                 }
@@ -928,7 +928,7 @@ namespace MessagePack.Internal
                 
                 IEnumerator gcHandleTarget;
                 
-                if ((nint) gcHandle == IntPtr.Zero)
+                if (gcHandle == IntPtr.Zero)
                 {
                     gcHandleTarget = null;
                 }
@@ -947,12 +947,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*) readOffset;
                 }
                 set
                 {
-                    IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     *(int*) writeOffset = value;
                 }
             }
@@ -965,7 +965,7 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr readOffset = (IntPtr) ((byte*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     // Boxes the struct at the field's address using the KeyValuePair class pointer
                     // and wraps the boxed object. The address itself is never handed out.
                     return new KeyValuePair_2_String_Int32_(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<KeyValuePair_2_String_Int32_>.NativeClassPtr, readOffset));
@@ -979,12 +979,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr readOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+                    IntPtr readOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
                     return *(int*) readOffset;
                 }
                 set
                 {
-                    IntPtr writeOffset = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+                    IntPtr writeOffset = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
                     *(int*) writeOffset = value;
                 }
             }
@@ -997,12 +997,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     IEnumerable_1_AutomataNode gcHandleTarget;
                     
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -1016,7 +1016,7 @@ namespace MessagePack.Internal
                 set
                 {
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nexts)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -1028,12 +1028,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__nexts));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__nexts));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     IEnumerable_1_AutomataNode gcHandleTarget;
                     
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -1047,7 +1047,7 @@ namespace MessagePack.Internal
                 set
                 {
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__nexts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__nexts)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -1058,12 +1058,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     IEnumerator_1_AutomataNode gcHandleTarget;
                     
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -1077,7 +1077,7 @@ namespace MessagePack.Internal
                 set
                 {
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -1088,12 +1088,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__item_5__3));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__item_5__3));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     AutomataDictionary.AutomataNode gcHandleTarget;
                     
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -1107,7 +1107,7 @@ namespace MessagePack.Internal
                 set
                 {
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__item_5__3)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__item_5__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -1118,12 +1118,12 @@ namespace MessagePack.Internal
             {
                 get
                 {
-                    IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3));
+                    IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3));
                     IntPtr obj = *(IntPtr*) objectPointer;
                     
                     IEnumerator_1_KeyValuePair_2_String_Int32_ gcHandleTarget;
                     
-                    if ((nint) obj == IntPtr.Zero)
+                    if (obj == IntPtr.Zero)
                     {
                         gcHandleTarget = null;
                     }
@@ -1139,7 +1139,7 @@ namespace MessagePack.Internal
                     // Stored through the write barrier. Il2CppObjectBaseToPtr maps a null value to
                     // zero, which clears the field.
                     IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -91,14 +91,14 @@ namespace MessagePack.Internal
                 // Reads root straight from memory with no native call. The address is the object
                 // pointer plus the runtime field offset, so an offset of 16 reads the pointer
                 // stored 16 bytes past the object's start.
-                IntPtr objectPointer = (IntPtr) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root));
+                IntPtr objectPointer = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root));
                 IntPtr obj = *(IntPtr*) objectPointer;
                 
                 AutomataDictionary.AutomataNode gcHandleTarget;
                 
                 // Zero means no node is stored and gives null; otherwise the object pool supplies
                 // an AutomataNode wrapper.
-                if ((nint) obj == IntPtr.Zero)
+                if (obj == IntPtr.Zero)
                 {
                     gcHandleTarget = null;
                 }
@@ -114,7 +114,7 @@ namespace MessagePack.Internal
                 IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier lets the native garbage collector record the new reference.
                 // Il2CppObjectBaseToPtr turns a null value into zero, which clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -151,7 +151,7 @@ namespace MessagePack.Internal
             
             IEnumerator gcHandleTarget;
             
-            if ((nint) gcHandle == IntPtr.Zero)
+            if (gcHandle == IntPtr.Zero)
             {
                 gcHandleTarget = null;
             }
@@ -179,7 +179,7 @@ namespace MessagePack.Internal
             
             IEnumerator_1_KeyValuePair_2_String_Int32_ gcHandleTarget;
             
-            if ((nint) gcHandle == IntPtr.Zero)
+            if (gcHandle == IntPtr.Zero)
             {
                 gcHandleTarget = null;
             }
@@ -208,7 +208,7 @@ namespace MessagePack.Internal
            
            IEnumerable_1_KeyValuePair_2_String_Int32_ gcHandleTarget;
             
-            if ((nint) gcHandle == IntPtr.Zero)
+            if (gcHandle == IntPtr.Zero)
             {
                 gcHandleTarget = null;
             }

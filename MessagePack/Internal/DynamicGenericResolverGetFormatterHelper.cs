@@ -109,7 +109,7 @@ public abstract class DynamicGenericResolverGetFormatterHelper : Il2CppSystem.Ob
     {
         // A missing argument array is replaced with an empty one, so the native call receives an
         // array object rather than a zero pointer; a null third argument becomes a length-0 array.
-        if ((object) arguments == null)
+        if (arguments == null)
         {
             arguments = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
         }

@@ -34,7 +34,7 @@ namespace MessagePack.Internal
 			// One stack slot is enough because the native method takes a single argument; the
 			// invoke call reads its arguments from an array of pointers to their values.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)bytes));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
 			// The instance pointer is zero because the target is a static method.
 			IntPtr il2cpp_method_info = IL2CPP.il2cpp_runtime_invoke(FarmHash.NativeMethodInfoPtr_Hash32_Public_Static_UInt32_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)ptr, out exc);
 			// Runs before the result is read, so a native failure becomes a managed exception
@@ -55,7 +55,7 @@ namespace MessagePack.Internal
 		{
 			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)s));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(s));
 			IntPtr il2cpp_method_info = IL2CPP.il2cpp_runtime_invoke(FarmHash.NativeMethodInfoPtr_Hash32Len0to4_Private_Static_UInt32_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(il2cpp_method_info);
@@ -71,7 +71,7 @@ namespace MessagePack.Internal
 		{
 			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)bytes));
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
 			IntPtr il2cpp_method_info = IL2CPP.il2cpp_runtime_invoke(FarmHash.NativeMethodInfoPtr_Hash64_Public_Static_UInt64_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed return holds eight bytes here, so the unboxed pointer is read as a ulong.

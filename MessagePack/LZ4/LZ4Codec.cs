@@ -615,7 +615,7 @@ public abstract class LZ4Codec : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc2);
         // The runtime returns value-type results boxed. Unboxing gives a pointer to the 4-byte
         // int, which is read once and returned by value.
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>
@@ -634,7 +634,7 @@ public abstract class LZ4Codec : Il2CppSystem.Object
         // error.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Decode_Public_Static_Int32_ReadOnlySpan_1_Byte_Span_1_Byte_0, IntPtr.Zero, (void**)array, out var exc2);
         Il2CppException.RaiseExceptionIfNecessary(exc2);
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>

@@ -94,7 +94,7 @@ namespace MessagePack.Resolvers
                 nint intPtr;
                 // Reads the native static field straight into intPtr with no managed caching, so a
                 // value set from native code shows up on the next read.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
                 nint intPtr2 = intPtr;
                 return (intPtr == 0) ? null : Il2CppObjectPool.Get<DynamicEnumAsStringResolver>(intPtr2);
             }
@@ -111,7 +111,7 @@ namespace MessagePack.Resolvers
             get
             {
                 nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Options, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Options, &intPtr);
                 nint intPtr2 = intPtr;
                 return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePackSerializerOptions>(intPtr2);
             }
@@ -150,7 +150,7 @@ namespace MessagePack.Resolvers
                 get
                 {
                     nint intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, &intPtr);
                     nint intPtr2 = intPtr;
                     return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr2);
                 }
@@ -158,7 +158,7 @@ namespace MessagePack.Resolvers
                 {
                     // The cast requires value to be an Il2Cpp wrapper object, so a managed-only
                     // implementation of the interface throws InvalidCastException here.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -88,7 +88,7 @@ namespace MessagePack.Resolvers
                 nint intPtr;
                 // Each read goes to the native static field, so it reflects whatever native code
                 // last stored.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
                 nint intPtr2 = intPtr;
                 return (intPtr == 0) ? null : Il2CppObjectPool.Get<DynamicGenericResolver>(intPtr2);
             }
@@ -126,7 +126,7 @@ namespace MessagePack.Resolvers
                 get
                 {
                     nint intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, &intPtr);
                     nint intPtr2 = intPtr;
                     return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr2);
                 }
@@ -134,7 +134,7 @@ namespace MessagePack.Resolvers
                 {
                     // value must be an Il2Cpp wrapper, because the cast to Il2CppObjectBase throws
                     // for any other implementation.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

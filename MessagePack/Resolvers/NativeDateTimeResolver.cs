@@ -50,7 +50,7 @@ namespace MessagePack.Resolvers
             IntPtr value = default(IntPtr);
             // Without this call only memory is allocated and the native constructor body never
             // runs.
-            IL2CPP.il2cpp_runtime_invoke(NativeDateTimeResolver.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out value);
+            IL2CPP.il2cpp_runtime_invoke(NativeDateTimeResolver.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             // A nonzero exception pointer is turned into a thrown managed exception.
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
@@ -61,11 +61,11 @@ namespace MessagePack.Resolvers
         {
             // The result is discarded, so this line only checks that the wrapper holds a native
             // pointer before invoking.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value2 = default(IntPtr);
             // The first read of Pointer for a given T runs the store's static constructor, so each
             // T is closed once and reused afterwards.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeDateTimeResolver.MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out value2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeDateTimeResolver.MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
             nint value = intPtr;
             // Zero means the native method returned null; otherwise the pool supplies a managed
@@ -102,7 +102,7 @@ namespace MessagePack.Resolvers
             {
                 IntPtr value;
                 // Copies the static field's object pointer into value.
-                IL2CPP.il2cpp_field_static_get_value(NativeDateTimeResolver.NativeFieldInfoPtr_Instance, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeDateTimeResolver.NativeFieldInfoPtr_Instance, &value);
                 return (value == 0) ? null : Il2CppObjectPool.Get<NativeDateTimeResolver>(value);
             }
             set
@@ -118,7 +118,7 @@ namespace MessagePack.Resolvers
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeDateTimeResolver.NativeFieldInfoPtr_Options, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeDateTimeResolver.NativeFieldInfoPtr_Options, &value);
                 return (value == 0) ? null : Il2CppObjectPool.Get<MessagePackSerializerOptions>(value);
             }
             set
@@ -157,13 +157,13 @@ namespace MessagePack.Resolvers
                 get
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(FormatterCache<T>.NativeFieldInfoPtr_Formatter, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(FormatterCache<T>.NativeFieldInfoPtr_Formatter, &value);
                     return (value == 0) ? null : Il2CppObjectPool.Get<IMessagePackFormatter<T>>(value);
                 }
                 set
                 {
                     // Null becomes a zero pointer here as well.
-                    IL2CPP.il2cpp_field_static_set_value(FormatterCache<T>.NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(FormatterCache<T>.NativeFieldInfoPtr_Formatter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

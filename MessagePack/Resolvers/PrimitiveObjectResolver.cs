@@ -27,7 +27,7 @@ namespace MessagePack.Resolvers
                 // The native call writes the field's raw object pointer into __result; a null
                 // native reference arrives as zero and becomes a managed null rather than a
                 // wrapper.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)&__result);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &__result);
                 if (__result == global::System.IntPtr.Zero)
                     return null;
                 // The pool hands back a managed wrapper for the native pointer, so callers never
@@ -39,7 +39,7 @@ namespace MessagePack.Resolvers
                 // Converts the wrapper to its native pointer; a null value becomes zero, so
                 // assigning null clears the native field.
                 var __arg0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(nint)__arg0);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)__arg0);
             }
         }
         
@@ -54,7 +54,7 @@ namespace MessagePack.Resolvers
             get
             {
                 global::System.IntPtr __result;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Options, (void*)&__result);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Options, &__result);
                 // Zero means the native field holds no options object, reported as null.
                 if (__result == global::System.IntPtr.Zero)
                     return null;
@@ -63,7 +63,7 @@ namespace MessagePack.Resolvers
             set
             {
                 var __arg0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Options, (void*)(nint)__arg0);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Options, (void*)__arg0);
             }
         }
         
@@ -149,7 +149,7 @@ namespace MessagePack.Resolvers
                 get
                 {
                     global::System.IntPtr __result;
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, (void*)&__result);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, &__result);
                     // An empty cache slot for this T reads as null.
                     if (__result == global::System.IntPtr.Zero)
                         return null;
@@ -158,7 +158,7 @@ namespace MessagePack.Resolvers
                 set
                 {
                     var __arg0 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Formatter, (void*)(nint)__arg0);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Formatter, (void*)__arg0);
                 }
             }
 

@@ -36,7 +36,7 @@ public sealed class Vector2Formatter : Object
 		// null.
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-		*(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
+		*(IntPtr*)((nuint)intPtr + checked(1u * (nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Vector2Formatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Vector2_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

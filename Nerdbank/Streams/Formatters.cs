@@ -118,7 +118,7 @@ namespace Nerdbank.Streams
                     new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { typeArgument }));
                 // Converts the constructed reflection object back into a native method handle that
                 // can be invoked.
-                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)constructedMethod));
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(constructedMethod));
             }
         }
     }

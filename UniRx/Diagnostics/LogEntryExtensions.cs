@@ -30,10 +30,10 @@ namespace UniRx.Diagnostics {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 627341, XrefRangeEnd = 627349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppSystem.IDisposable LogToUnityDebug(this Il2CppSystem.IObservable<LogEntry> source) {
             nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)source);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
             nint exception;
             // The instance pointer is zero because the method is static.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, (nint)0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, 0, (void**)args, out exception);
             // Throws before the result is read if the native call failed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the native method returned null.

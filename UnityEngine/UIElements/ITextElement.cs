@@ -20,15 +20,15 @@ namespace UnityEngine.UIElements
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 
                 IntPtr il2CppPlainException;
                 IntPtr* arguments = null;
                 // The interface getter is abstract, so the concrete override is looked up on the
                 // object's own runtime class.
-                IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), ITextElement.NativeMethodInfoPtr_get_text_Public_Abstract_Virtual_New_get_String_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) arguments, out il2CppPlainException);
+                IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITextElement.NativeMethodInfoPtr_get_text_Public_Abstract_Virtual_New_get_String_0);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out il2CppPlainException);
                 
                 // This runs before the result is converted, so a native failure surfaces as a
                 // managed exception.

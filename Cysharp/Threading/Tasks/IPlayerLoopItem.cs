@@ -27,7 +27,7 @@ namespace Cysharp.Threading.Tasks
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             // The native call returns a boxed boolean, so it is unboxed and read through a
             // pointer.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
 
         public IPlayerLoopItem(IntPtr pointer) : base(pointer)
