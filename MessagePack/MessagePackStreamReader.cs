@@ -142,7 +142,6 @@ namespace MessagePack
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadData_Private_get_Sequence_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr value = intPtr2;
 				Nerdbank.Streams.Sequence<byte> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -150,7 +149,7 @@ namespace MessagePack
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Nerdbank.Streams.Sequence<byte>>(value);
+					result = Il2CppObjectPool.Get<Nerdbank.Streams.Sequence<byte>>(intPtr2);
 				}
 				return result;
 			}
@@ -229,7 +228,6 @@ namespace MessagePack
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryReadMoreDataAsync_Private_Task_1_Boolean_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr value = intPtr2;
 			Il2CppSystem.Threading.Tasks.Task<bool> result;
 			// Task is a reference type, so unlike ReadAsync's ValueTask the result can be a zero
 			// pointer and is mapped to null.
@@ -239,7 +237,7 @@ namespace MessagePack
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(value);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr2);
 			}
 			return result;
 		}

@@ -61,15 +61,14 @@ public static class StringEncoding
 			// pointer yields null; otherwise the object pool supplies a managed wrapper for that
 			// native object.
 			IL2CPP.il2cpp_field_static_get_value(StringEncoding.NativeFieldInfoPtr_UTF8, &exc);
-			IntPtr intPtr = exc;
 			Encoding result;
-			if (intPtr == IntPtr.Zero)
+			if (exc == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Encoding @object = Il2CppObjectPool.Get<Encoding>(intPtr);
+				Encoding @object = Il2CppObjectPool.Get<Encoding>(exc);
 				result = @object;
 			}
 			return result;

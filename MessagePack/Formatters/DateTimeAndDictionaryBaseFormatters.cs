@@ -61,14 +61,13 @@ namespace MessagePack.Formatters
 				// The static field holds an object reference, so one pointer-sized local is enough
 				// to receive the copied value.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_collectionCreator, &result);
-				var ptr = result;
 				Il2CppSystem.Func<int, TEqualityComparer, TCollection> returnObject;
 				// A zero pointer means the native field is unset and maps to null; any other
 				// pointer is turned into a managed delegate wrapper by the pool.
-				if (ptr == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 					returnObject = null;
 				else
-					returnObject = Il2CppObjectPool.Get<Il2CppSystem.Func<int, TEqualityComparer, TCollection>>(ptr);
+					returnObject = Il2CppObjectPool.Get<Il2CppSystem.Func<int, TEqualityComparer, TCollection>>(result);
 				return returnObject;
 			}
 			set
@@ -159,14 +158,13 @@ namespace MessagePack.Formatters
 				// Copies the current reference stored in the native static Instance field into
 				// result.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &result);
-				var ptr = result;
 				NativeDateTimeFormatter returnObject;
 				// Zero maps to null; any other pointer is returned as a wrapper from
 				// Il2CppObjectPool.
-				if (ptr == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 					returnObject = null;
 				else
-					returnObject = Il2CppObjectPool.Get<NativeDateTimeFormatter>(ptr);
+					returnObject = Il2CppObjectPool.Get<NativeDateTimeFormatter>(result);
 				return returnObject;
 			}
 			set
@@ -218,14 +216,13 @@ namespace MessagePack.Formatters
 			// Must run before the result is wrapped, so a native failure is raised instead of
 			// being turned into an array.
 			Il2CppException.RaiseExceptionIfNecessary(arg2);
-			var ptr = value;
 			Il2CppStructArray<Il2CppSystem.DateTime> returnObject;
 			// A zero return from the native method becomes a null array; otherwise the native
 			// array pointer is wrapped through Il2CppObjectPool.
 			if (value == 0)
 				returnObject = null;
 			else
-				returnObject = Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.DateTime>>(ptr);
+				returnObject = Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.DateTime>>(value);
 			return returnObject;
 		}
 
@@ -266,13 +263,12 @@ namespace MessagePack.Formatters
 				IntPtr result;
 				// Reads the native static Instance reference into result.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &result);
-				var ptr = result;
 				NativeDateTimeArrayFormatter returnObject;
 				// Zero maps to null; any other pointer becomes a wrapper from Il2CppObjectPool.
-				if (ptr == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 					returnObject = null;
 				else
-					returnObject = Il2CppObjectPool.Get<NativeDateTimeArrayFormatter>(ptr);
+					returnObject = Il2CppObjectPool.Get<NativeDateTimeArrayFormatter>(result);
 				return returnObject;
 			}
 			set

@@ -60,7 +60,6 @@ public class ExpandoObjectFormatter : Il2CppSystem.Object
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
         nint num = IL2CPP.il2cpp_runtime_invoke(ExpandoObjectFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ExpandoObject_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
-        nint il2CppObject = num;
         ExpandoObject result;
         // A zero pointer means the native method returned null, so no wrapper is made.
         if (num == 0)
@@ -70,7 +69,7 @@ public class ExpandoObjectFormatter : Il2CppSystem.Object
         else
         {
             // The pool supplies the managed wrapper for the returned native pointer.
-            result = Il2CppObjectPool.Get<ExpandoObject>(il2CppObject);
+            result = Il2CppObjectPool.Get<ExpandoObject>(num);
         }
         return result;
     }
@@ -120,7 +119,6 @@ public class ExpandoObjectFormatter : Il2CppSystem.Object
             nint ptr;
             // Copies the field's raw object pointer into ptr; a zero pointer yields null below.
             IL2CPP.il2cpp_field_static_get_value(ExpandoObjectFormatter.NativeFieldInfoPtr_Instance, &ptr);
-            nint il2CppObject = ptr;
             IMessagePackFormatter<ExpandoObject> result;
             if (ptr == 0)
             {
@@ -128,7 +126,7 @@ public class ExpandoObjectFormatter : Il2CppSystem.Object
             }
             else
             {
-                result = Il2CppObjectPool.Get<IMessagePackFormatter<ExpandoObject>>(il2CppObject);
+                result = Il2CppObjectPool.Get<IMessagePackFormatter<ExpandoObject>>(ptr);
             }
             return result;
         }

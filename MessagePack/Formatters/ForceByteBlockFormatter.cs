@@ -27,10 +27,9 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				// A zero field value is returned as null; otherwise the pool supplies a wrapper
 				// for the native object.
-				return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<ForceByteBlockFormatter>(intPtr2) : null;
+				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ForceByteBlockFormatter>(intPtr) : null;
 			}
 			set
 			{

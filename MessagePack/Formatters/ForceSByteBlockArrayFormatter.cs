@@ -31,17 +31,16 @@ namespace MessagePack.Formatters
 				// The field holds an object reference, so the runtime copies one pointer into the
 				// local.
 				IL2CPP.il2cpp_field_static_get_value(ForceSByteBlockArrayFormatter.NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				ForceSByteBlockArrayFormatter result;
 				// A zero pointer means the native field is unset, and it is returned as null
 				// instead of being wrapped.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<ForceSByteBlockArrayFormatter>(intPtr2);
+					result = Il2CppObjectPool.Get<ForceSByteBlockArrayFormatter>(intPtr);
 				}
 				return result;
 			}
@@ -100,7 +99,6 @@ namespace MessagePack.Formatters
 			// This check comes before the returned pointer is used, because after a native
 			// exception that pointer holds no result.
 			Il2CppException.RaiseExceptionIfNecessary(value);
-			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<sbyte> result;
 			// A zero return maps to a null array. Otherwise the pool supplies an Il2CppStructArray
 			// wrapper over the native array.
@@ -110,7 +108,7 @@ namespace MessagePack.Formatters
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppStructArray<sbyte>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppStructArray<sbyte>>(intPtr);
 			}
 			return result;
 		}

@@ -28,9 +28,8 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				// A zero field value gives null; otherwise the pool supplies the managed wrapper.
-				return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<ForceSByteBlockFormatter>(intPtr2) : null;
+				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ForceSByteBlockFormatter>(intPtr) : null;
 			}
 			set
 			{

@@ -29,12 +29,11 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer means the native field is unset, so null is returned rather than
 				// a wrapper.
-				if (!(intPtr2 == IntPtr.Zero))
+				if (!(intPtr == IntPtr.Zero))
 				{	
-					return Il2CppObjectPool.Get<ForceUInt64BlockArrayFormatter>(intPtr2);
+					return Il2CppObjectPool.Get<ForceUInt64BlockArrayFormatter>(intPtr);
 				}
 				return null;
 			}
@@ -99,9 +98,8 @@ namespace MessagePack.Formatters
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt64_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// Zero maps to null; otherwise the native array is wrapped through the pool.
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<ulong>>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<ulong>>(intPtr2);
 		}
 
 		static ForceUInt64BlockArrayFormatter()

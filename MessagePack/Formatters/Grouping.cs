@@ -44,7 +44,6 @@ namespace MessagePack.Formatters
 			IntPtr exc;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Grouping<TKey, TElement>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_TElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = obj;
 			Il2CppSystem.Collections.Generic.IEnumerator<TElement> result;
 			if (obj == IntPtr.Zero)
 			{
@@ -52,7 +51,7 @@ namespace MessagePack.Formatters
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TElement>>(intPtr2);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TElement>>(obj);
 			}
 			return result;
 		}
@@ -69,7 +68,6 @@ namespace MessagePack.Formatters
 			IntPtr exc;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Grouping<TKey, TElement>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = obj;
 			Il2CppSystem.Collections.IEnumerator result;
 			if (obj == IntPtr.Zero)
 			{
@@ -77,7 +75,7 @@ namespace MessagePack.Formatters
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
 			}
 			return result;
 		}

@@ -55,7 +55,6 @@ public sealed class HashSetFormatter<T> : CollectionFormatterBase<T, HashSet<T>,
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		HashSet<T> hashSet;
 		// A zero pointer means the native method returned null, so null is returned instead of a
 		// wrapper.
@@ -67,7 +66,7 @@ public sealed class HashSetFormatter<T> : CollectionFormatterBase<T, HashSet<T>,
 		{
 			// Maps the non-zero native pointer to a managed HashSet<T> wrapper through the interop
 			// object pool.
-			hashSet = Il2CppObjectPool.Get<HashSet<T>>(intPtr4);
+			hashSet = Il2CppObjectPool.Get<HashSet<T>>(intPtr3);
 		}
 		return hashSet;
 	}

@@ -26,16 +26,15 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Int16Formatter.NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				Int16Formatter result;
 				// A zero pointer in the field is reported as null.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Int16Formatter>(intPtr2);
+					result = Il2CppObjectPool.Get<Int16Formatter>(intPtr);
 				}
 				return result;
 			}

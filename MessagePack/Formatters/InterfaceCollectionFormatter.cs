@@ -33,7 +33,6 @@ public sealed class InterfaceCollectionFormatter<T> : CollectionFormatterBase<T,
 		// Converts a native exception from the out pointer into a managed exception, so a failed
 		// call never reaches the wrapping below.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		ICollection<T> collection;
 		if (intPtr3 == IntPtr.Zero)
 		{
@@ -43,7 +42,7 @@ public sealed class InterfaceCollectionFormatter<T> : CollectionFormatterBase<T,
 		{
 			// Obtains a managed ICollection<T> wrapper for the non-zero native pointer from the
 			// interop object pool.
-			collection = Il2CppObjectPool.Get<ICollection<T>>(intPtr4);
+			collection = Il2CppObjectPool.Get<ICollection<T>>(intPtr3);
 		}
 		return collection;
 	}

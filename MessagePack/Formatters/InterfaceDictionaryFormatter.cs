@@ -40,7 +40,6 @@ public sealed class InterfaceDictionaryFormatter<TKey, TValue> : DictionaryForma
         // The native call reports an exception through intPtr rather than throwing, so this check
         // must come before the result is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr3 = pointer;
         IDictionary<TKey, TValue> result;
         // A zero return stands for null, and any other pointer is wrapped as a managed
         // IDictionary.
@@ -50,7 +49,7 @@ public sealed class InterfaceDictionaryFormatter<TKey, TValue> : DictionaryForma
         }
         else
         {
-            result = Il2CppObjectPool.Get<IDictionary<TKey, TValue>>(intPtr3);
+            result = Il2CppObjectPool.Get<IDictionary<TKey, TValue>>(pointer);
         }
         return result;
     }

@@ -54,10 +54,9 @@ namespace MessagePack.Formatters
             // Turns a non-zero exc into a managed exception, so no returned value is read after a
             // native failure.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint result = num;
             // A zero pointer means the native method returned null; any other value is looked up
             // in the object pool and handed back as a managed wrapper of the interface type.
-            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<T>>(num);
+            return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<T>>(num);
         }
 
         /// <summary>
@@ -137,8 +136,7 @@ namespace MessagePack.Formatters
             // target instance.
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_ICollection_1_T_List_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint result = num;
-            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<T>>(num);
+            return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<T>>(num);
         }
 
         /// <summary>
@@ -208,10 +206,9 @@ namespace MessagePack.Formatters
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_IEnumerable_1_T_Il2CppArrayBase_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint result = num;
             // Example: if the native method returns 0, the caller gets null; a non-zero pointer is
             // wrapped as an IEnumerable of T instead.
-            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(num);
+            return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(num);
         }
 
         /// <summary>
@@ -315,10 +312,9 @@ namespace MessagePack.Formatters
             // exception before the result is read.
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_IGrouping_2_TKey_TElement_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint result = num;
             // Wraps a non-zero pointer as an IGrouping of TKey and TElement; a zero pointer
             // becomes null.
-            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Linq.IGrouping<TKey, TElement>>(num);
+            return num == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Linq.IGrouping<TKey, TElement>>(num);
         }
 
         /// <summary>

@@ -32,7 +32,6 @@ public sealed class InterfaceListFormatter<T> : CollectionFormatterBase<T, Il2Cp
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Rethrows a native exception as a managed one before the returned pointer is inspected.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		IList<T> list;
 		// A zero result is returned as null rather than wrapped.
 		if (intPtr3 == IntPtr.Zero)
@@ -41,7 +40,7 @@ public sealed class InterfaceListFormatter<T> : CollectionFormatterBase<T, Il2Cp
 		}
 		else
 		{
-			list = Il2CppObjectPool.Get<IList<T>>(intPtr4);
+			list = Il2CppObjectPool.Get<IList<T>>(intPtr3);
 		}
 		return list;
 	}

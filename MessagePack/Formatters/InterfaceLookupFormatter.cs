@@ -31,7 +31,6 @@ namespace MessagePack.Formatters
 			// Must run before the return value is used: when the native method threw, intPtr is
 			// non-zero and a managed exception is raised here instead.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = num;
 			Il2CppSystem.Linq.ILookup<TKey, TElement> result;
 			// A zero pointer means the native method returned null, which is passed on as null
 			// rather than wrapped.
@@ -41,7 +40,7 @@ namespace MessagePack.Formatters
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Linq.ILookup<TKey, TElement>>(intPtr2);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Linq.ILookup<TKey, TElement>>(num);
 			}
 			return result;
 		}

@@ -47,8 +47,7 @@ namespace MessagePack.Formatters
 			IL2CPP.il2cpp_runtime_invoke(LazyFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
 			// The runtime reports failure by setting ex to a non-zero exception pointer instead of
 			// through the return value, so zero means success.
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}
@@ -73,8 +72,7 @@ namespace MessagePack.Formatters
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IL2CPP.il2cpp_runtime_invoke(LazyFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Lazy_1_T_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}
@@ -94,8 +92,7 @@ namespace MessagePack.Formatters
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(LazyFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Lazy_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}
@@ -149,8 +146,7 @@ namespace MessagePack.Formatters
 			public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LazyFormatter<T>.__c__DisplayClass1_0>.NativeClassPtr))
 			{
 				IL2CPP.il2cpp_runtime_invoke(LazyFormatter<T>.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
-				bool flag = ex != 0;
-				if (flag)
+				if (ex != 0)
 				{
 					throw new Il2CppException(ex);
 				}
@@ -167,8 +163,7 @@ namespace MessagePack.Formatters
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LazyFormatter<T>.__c__DisplayClass1_0.NativeMethodInfoPtr__Deserialize_b__0_Internal_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
-				bool flag = ex != 0;
-				if (flag)
+				if (ex != 0)
 				{
 					throw new Il2CppException(ex);
 				}

@@ -46,7 +46,6 @@ public sealed class LinkedListFormatter<T> : CollectionFormatterBase<T, LinkedLi
             // intermediateCollection is null.
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_LinkedList_1_T_LinkedList_1_T_0, intPtr, (void**)ptr, out var ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
-            var intPtr4 = intPtr3;
             LinkedList<T> le;
             // A zero result becomes null instead of a wrapper around a zero pointer; any other
             // pointer gets its managed wrapper from the object pool.
@@ -56,7 +55,7 @@ public sealed class LinkedListFormatter<T> : CollectionFormatterBase<T, LinkedLi
             }
             else
             {
-                le = Il2CppObjectPool.Get<LinkedList<T>>(intPtr4);
+                le = Il2CppObjectPool.Get<LinkedList<T>>(intPtr3);
             }
             return le;
         }

@@ -59,10 +59,9 @@ public sealed class ListFormatter<T> : Il2CppSystem.Object
 		};
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_List_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exp);
 		Il2CppException.RaiseExceptionIfNecessary(exp);
-		IntPtr il2CppObjectPtr = intPtr;
 		// A zero pointer means the native method returned null; any other pointer is handed to the
 		// object pool, which supplies the managed List<T> wrapper.
-		return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<T>>(il2CppObjectPtr);
+		return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<T>>(intPtr);
 	}
 
 	/// <summary>

@@ -64,7 +64,6 @@ namespace MessagePack.Formatters
 			IntPtr exc;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lookup<TKey, TElement>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_IGrouping_2_TKey_TElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Linq.IGrouping<TKey, TElement>> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -72,7 +71,7 @@ namespace MessagePack.Formatters
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Linq.IGrouping<TKey, TElement>>>(intPtr3);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Linq.IGrouping<TKey, TElement>>>(intPtr2);
 			}
 			return result;
 		}
@@ -89,7 +88,6 @@ namespace MessagePack.Formatters
 			IntPtr exc;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Lookup<TKey, TElement>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = obj;
 			Il2CppSystem.Collections.IEnumerator result;
 			if (obj == IntPtr.Zero)
 			{
@@ -97,7 +95,7 @@ namespace MessagePack.Formatters
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
 			}
 			return result;
 		}

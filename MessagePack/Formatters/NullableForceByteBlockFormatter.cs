@@ -29,10 +29,9 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				// Zero means the field is unset and maps to null; any other pointer is wrapped
 				// through the pool.
-				return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<NullableForceByteBlockFormatter>(intPtr2) : null;
+				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<NullableForceByteBlockFormatter>(intPtr) : null;
 			}
 			set
 			{

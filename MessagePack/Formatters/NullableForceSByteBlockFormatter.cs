@@ -26,17 +26,16 @@ namespace MessagePack.Formatters
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NullableForceSByteBlockFormatter.NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				NullableForceSByteBlockFormatter result;
 				// An unset native field reads back as null instead of as a wrapper around a zero
 				// pointer.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<NullableForceSByteBlockFormatter>(intPtr2);
+					result = Il2CppObjectPool.Get<NullableForceSByteBlockFormatter>(intPtr);
 				}
 				return result;
 			}

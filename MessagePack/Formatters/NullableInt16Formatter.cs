@@ -27,16 +27,15 @@ namespace MessagePack.Formatters
 				IntPtr intPtr;
 				// The runtime copies the field's object pointer into the local.
 				IL2CPP.il2cpp_field_static_get_value(NullableInt16Formatter.NativeFieldInfoPtr_Instance, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				NullableInt16Formatter result;
 				// An unset field reads as null instead of producing a wrapper over a zero pointer.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<NullableInt16Formatter>(intPtr2);
+					result = Il2CppObjectPool.Get<NullableInt16Formatter>(intPtr);
 				}
 				return result;
 			}

@@ -92,7 +92,6 @@ public sealed class QueueFormatter<T> : CollectionFormatterBase<T, Queue<T>, Que
             *ptr = intPtr2;
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_Queue_1_T_Queue_1_T_0, intPtr, (void**)ptr, out var ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
-            var intPtr4 = intPtr3;
             Queue<T> le;
             if (intPtr3 == 0)
             {
@@ -100,7 +99,7 @@ public sealed class QueueFormatter<T> : CollectionFormatterBase<T, Queue<T>, Que
             }
             else
             {
-                le = Il2CppObjectPool.Get<Queue<T>>(intPtr4);
+                le = Il2CppObjectPool.Get<Queue<T>>(intPtr3);
             }
             return le;
         }

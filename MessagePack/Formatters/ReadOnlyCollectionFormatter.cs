@@ -33,7 +33,6 @@ public sealed class ReadOnlyCollectionFormatter<T> : CollectionFormatterBase<T, 
 		// one before the result is read.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr4 = intPtr3;
 		ReadOnlyCollection<T> readOnlyCollection;
 		if (intPtr3 == IntPtr.Zero)
 		{
@@ -43,7 +42,7 @@ public sealed class ReadOnlyCollectionFormatter<T> : CollectionFormatterBase<T, 
 		{
 			// Wraps the non-zero native pointer as a managed ReadOnlyCollection<T> through the
 			// interop object pool.
-			readOnlyCollection = Il2CppObjectPool.Get<ReadOnlyCollection<T>>(intPtr4);
+			readOnlyCollection = Il2CppObjectPool.Get<ReadOnlyCollection<T>>(intPtr3);
 		}
 		return readOnlyCollection;
 	}

@@ -41,7 +41,6 @@ public sealed class ReadOnlyDictionaryFormatter<TKey, TValue> : DictionaryFormat
         // The native call reports exceptions through intPtr, so this check must precede any use of
         // the result.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr3 = pointer;
         Il2CppSystem.Collections.ObjectModel.ReadOnlyDictionary<TKey, TValue> result;
         // Zero stands for a null native result, and any other pointer is fetched as a managed
         // ReadOnlyDictionary wrapper.
@@ -51,7 +50,7 @@ public sealed class ReadOnlyDictionaryFormatter<TKey, TValue> : DictionaryFormat
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyDictionary<TKey, TValue>>(intPtr3);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyDictionary<TKey, TValue>>(pointer);
         }
         return result;
     }

@@ -41,7 +41,6 @@ public sealed class SortedDictionaryFormatter<TKey, TValue> : DictionaryFormatte
         // Native exceptions come back through intPtr, so this check runs before the returned
         // pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr3 = pointer;
         SortedDictionary<TKey, TValue> result;
         // Zero maps to null, and any other pointer is wrapped as a managed SortedDictionary.
         if (pointer == 0)
@@ -50,7 +49,7 @@ public sealed class SortedDictionaryFormatter<TKey, TValue> : DictionaryFormatte
         }
         else
         {
-            result = Il2CppObjectPool.Get<SortedDictionary<TKey, TValue>>(intPtr3);
+            result = Il2CppObjectPool.Get<SortedDictionary<TKey, TValue>>(pointer);
         }
         return result;
     }

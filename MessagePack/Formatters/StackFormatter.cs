@@ -92,7 +92,6 @@ public sealed class StackFormatter<T> : CollectionFormatterBase<T, Il2CppArrayBa
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_Stack_1_T_Il2CppArrayBase_1_T_0, intPtr, (void**)ptr, out var ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
-            var intPtr3 = intPtr2;
             Stack<T> le;
             // Zero maps to null, so callers never receive a wrapper over a zero pointer; nonzero
             // pointers go through the object pool.
@@ -102,7 +101,7 @@ public sealed class StackFormatter<T> : CollectionFormatterBase<T, Il2CppArrayBa
             }
             else
             {
-                le = Il2CppObjectPool.Get<Stack<T>>(intPtr3);
+                le = Il2CppObjectPool.Get<Stack<T>>(intPtr2);
             }
             return le;
         }

@@ -41,8 +41,7 @@ namespace MessagePack.Formatters
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(StringInterningFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_String_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}
@@ -61,8 +60,7 @@ namespace MessagePack.Formatters
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IL2CPP.il2cpp_runtime_invoke(StringInterningFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_String_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}
@@ -77,8 +75,7 @@ namespace MessagePack.Formatters
 		public unsafe StringInterningFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringInterningFormatter>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(StringInterningFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}

@@ -63,10 +63,9 @@ namespace MessagePack.Formatters
             // Checked before the return value is used, so a faulted read throws instead of
             // wrapping a partial result.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            System.IntPtr obj = intPtr4;
             // A zero pointer means the native formatter produced null; any other pointer is
             // resolved through the object pool into a Tuple<T1, T2> wrapper.
-            return obj == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1, T2>>(obj);
+            return intPtr4 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1, T2>>(intPtr4);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1980)]

@@ -65,10 +65,9 @@ namespace MessagePack.Formatters
             // Raised before the result pointer is touched, so an error never yields a wrapper
             // around an incomplete tuple.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            System.IntPtr obj = intPtr4;
             // Zero from native code returns null; otherwise the object pool supplies the managed
             // Tuple<T1, T2, T3> wrapper for that pointer.
-            return obj == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1, T2, T3>>(obj);
+            return intPtr4 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1, T2, T3>>(intPtr4);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1980)]

@@ -64,10 +64,9 @@ namespace MessagePack.Formatters
             // The return value is a pointer to the native tuple that was read. It can be zero.
             nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Tuple_8_T1_T2_T3_T4_T5_T6_T7_TRest_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr3 = intPtr2;
             // For example, a zero return yields null. A non-zero pointer is turned into a managed
             // wrapper for the eight-item tuple through the object pool.
-            return (intPtr2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1, T2, T3, T4, T5, T6, T7, TRest>>(intPtr3) : null;
+            return (intPtr2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1, T2, T3, T4, T5, T6, T7, TRest>>(intPtr2) : null;
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1980)]

@@ -61,10 +61,9 @@ namespace MessagePack.Formatters
             System.IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Tuple_1_T1_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // Raised before the result is read, so a failed read never produces a wrapper.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            System.IntPtr obj = intPtr4;
             // A zero native result maps to null; any other pointer is handed to the object pool,
             // which supplies the managed Tuple<T1> wrapper for it.
-            return obj == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1>>(obj);
+            return intPtr4 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Tuple<T1>>(intPtr4);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1980)]

@@ -61,8 +61,7 @@ namespace MessagePack.Formatters
 		public unsafe TypeFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypeFormatter<T>>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(TypeFormatter<T>.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}
@@ -81,8 +80,7 @@ namespace MessagePack.Formatters
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(TypeFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
-			bool flag = ex != 0;
-			if (flag)
+			if (ex != 0)
 			{
 				throw new Il2CppException(ex);
 			}

@@ -61,10 +61,9 @@ namespace MessagePack.Resolvers
             // for example, GetFormatter<MyEnum>() invokes the native GetFormatter<MyEnum>.
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint intPtr2 = intPtr;
             // A zero result means the native method returned null, and that null is passed
             // through; otherwise the pool supplies a wrapper for the native formatter.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr2);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr);
         }
 
         static DynamicEnumAsStringResolver()
@@ -95,8 +94,7 @@ namespace MessagePack.Resolvers
                 // Reads the native static field straight into intPtr with no managed caching, so a
                 // value set from native code shows up on the next read.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-                nint intPtr2 = intPtr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<DynamicEnumAsStringResolver>(intPtr2);
+                return (intPtr == 0) ? null : Il2CppObjectPool.Get<DynamicEnumAsStringResolver>(intPtr);
             }
             set
             {
@@ -112,8 +110,7 @@ namespace MessagePack.Resolvers
             {
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Options, &intPtr);
-                nint intPtr2 = intPtr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePackSerializerOptions>(intPtr2);
+                return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePackSerializerOptions>(intPtr);
             }
             set
             {
@@ -151,8 +148,7 @@ namespace MessagePack.Resolvers
                 {
                     nint intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, &intPtr);
-                    nint intPtr2 = intPtr;
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr);
                 }
                 set
                 {

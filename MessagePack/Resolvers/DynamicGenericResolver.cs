@@ -55,9 +55,8 @@ namespace MessagePack.Resolvers
             // takes no arguments.
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint intPtr2 = intPtr;
             // A null native formatter becomes null here rather than an empty wrapper.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr2);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr);
         }
 
         static DynamicGenericResolver()
@@ -89,8 +88,7 @@ namespace MessagePack.Resolvers
                 // Each read goes to the native static field, so it reflects whatever native code
                 // last stored.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
-                nint intPtr2 = intPtr;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<DynamicGenericResolver>(intPtr2);
+                return (intPtr == 0) ? null : Il2CppObjectPool.Get<DynamicGenericResolver>(intPtr);
             }
             set
             {
@@ -127,8 +125,7 @@ namespace MessagePack.Resolvers
                 {
                     nint intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Formatter, &intPtr);
-                    nint intPtr2 = intPtr;
-                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr2);
+                    return (intPtr == 0) ? null : Il2CppObjectPool.Get<MessagePack.Formatters.IMessagePackFormatter<T>>(intPtr);
                 }
                 set
                 {

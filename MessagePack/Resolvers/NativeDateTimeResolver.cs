@@ -67,10 +67,9 @@ namespace MessagePack.Resolvers
             // T is closed once and reused afterwards.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeDateTimeResolver.MethodInfoStoreGeneric_GetFormatter_Public_Virtual_Final_New_IMessagePackFormatter_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
-            nint value = intPtr;
             // Zero means the native method returned null; otherwise the pool supplies a managed
             // wrapper for the pointer.
-            return (value == 0) ? null : Il2CppObjectPool.Get<IMessagePackFormatter<T>>(value);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<IMessagePackFormatter<T>>(intPtr);
         }
 
         /// <summary>
