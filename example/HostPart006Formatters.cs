@@ -4,8 +4,9 @@
  * bodies write the MessagePack encoding of their value (ints, strings, arrays, maps, nil, floats
  * and extensions) with the writer's buffer, and read it back into a new native value: a list or
  * hash set of ints holds them in an "items" array, a dictionary of strings to ints "keys" and
- * "values" arrays, a tuple its items in fields. As the library's own formatters do, a collection's
- * Serialize asks the options for their resolver, so null options raise a native exception. The
+ * "values" arrays, a read-only dictionary the dictionary that it is made with, a tuple its items
+ * in fields. As the library's own formatters do, a collection's Serialize asks the options for
+ * their resolver, so null options raise a native exception. The
  * blit formatter of Vector2 arrays writes their raw floats as an extension of type code 20. Each
  * resolver gives a formatter for the types it has one for and null for any other: the generic
  * resolver a list formatter for List<int>, the enum one an enum formatter for the game's
@@ -26,6 +27,7 @@ using MessagePack.Unity.Extension;
 using UnityEngine;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using NativeDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, int>;
+using NativeReadOnlyDictionary = Il2CppSystem.Collections.ObjectModel.ReadOnlyDictionary<string, int>;
 using NativeHashSet = Il2CppSystem.Collections.Generic.HashSet<int>;
 using NativeList = Il2CppSystem.Collections.Generic.List<int>;
 using NativeNullable = Il2CppSystem.Nullable<short>;
@@ -45,6 +47,7 @@ namespace Example
             var list = DeclareFields(Il2CppClassPointerStore<NativeList>.NativeClassPtr, "items");
             var hashSet = DeclareFields(Il2CppClassPointerStore<NativeHashSet>.NativeClassPtr, "items");
             var dictionary = DeclareFields(Il2CppClassPointerStore<NativeDictionary>.NativeClassPtr, "keys", "values");
+            IL2CPP.RegisterMethodBody(DeclareFields(Il2CppClassPointerStore<NativeReadOnlyDictionary>.NativeClassPtr, "m_dictionary"), ".ctor", (self, args) => *(IntPtr*)FieldAddress(self, "m_dictionary") = args[0]);
             var tuple = DeclareFields(Il2CppClassPointerStore<NativeTuple>.NativeClassPtr, "m_Item1", "m_Item2");
             var valueTuple = DeclareFields(Il2CppClassPointerStore<NativeValueTuple>.NativeClassPtr, "Item1");
             var nullable = DeclareFields(Il2CppClassPointerStore<NativeNullable>.NativeClassPtr, "hasValue", "value");

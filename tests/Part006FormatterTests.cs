@@ -24,7 +24,10 @@ public class Part006FormatterTests
         var list = new ListFormatter<int>();
         Assert.Equal("MessagePack.Formatters.DictionaryFormatter`2", ClassOf(new DictionaryFormatter<string, int>()));
         new ListFormatter<int>().Serialize(ref writer, list.Deserialize(ref reader, options), options);
-        new DictionaryFormatter<string, int>().Serialize(ref writer, new DictionaryFormatter<string, int>().Deserialize(ref reader, options), options);
+        var dictionary = new DictionaryFormatter<string, int>().Deserialize(ref reader, options);
+        var readOnly = new GenericReadOnlyDictionaryFormatter<string, int, Il2CppSystem.Collections.ObjectModel.ReadOnlyDictionary<string, int>>().Complete(dictionary);
+        Assert.Equal("System.Collections.ObjectModel.ReadOnlyDictionary`2", ClassOf(readOnly));
+        new DictionaryFormatter<string, int>().Serialize(ref writer, dictionary, options);
         new HashSetFormatter<int>().Serialize(ref writer, new HashSetFormatter<int>().Deserialize(ref reader, options), options);
         var none = list.Deserialize(ref reader, options);
         Assert.Null(none);

@@ -133,10 +133,15 @@ public sealed class GenericReadOnlyDictionaryFormatter<TKey, TValue, TDictionary
     {
     }
 
-    public override TDictionary Complete(Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> intermediateCollection)
+    public override unsafe TDictionary Complete(Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> intermediateCollection)
     {
-        // Gets the native object pointer of the filled intermediate Dictionary and converts it to
-        // TDictionary through IL2CPP.PointerToValueGeneric, without re-adding any entries.
-        return IL2CPP.PointerToValueGeneric<TDictionary>(IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection), false, true);
+        // Makes a native TDictionary and runs its constructor that takes the filled intermediate
+        // Dictionary, without re-adding any entries, then converts it to TDictionary through
+        // IL2CPP.PointerToValueGeneric.
+        var dictionary = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TDictionary>.NativeClassPtr);
+        var arg = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethodByName(Il2CppClassPointerStore<TDictionary>.NativeClassPtr, ".ctor"), dictionary, (void**)&arg, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.PointerToValueGeneric<TDictionary>(dictionary, false, true);
     }
 }
