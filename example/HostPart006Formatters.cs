@@ -6,12 +6,12 @@
  * hash set of ints holds them in an "items" array, a dictionary of strings to ints "keys" and
  * "values" arrays, a read-only dictionary the dictionary that it is made with, a tuple its items
  * in fields. As the library's own formatters do, a collection's Serialize asks the options for
- * their resolver, so null options raise a native exception. The
- * blit formatter of Vector2 arrays writes their raw floats as an extension of type code 20. Each
- * resolver gives a formatter for the types it has one for and null for any other: the generic
- * resolver a list formatter for List<int>, the enum one an enum formatter for the game's
- * AsyncOperationStatus, the date one NativeDateTimeFormatter.Instance for DateTime, the primitive
- * one a primitive object formatter for Object.
+ * their resolver, so null options raise a native exception. The blit formatter of Vector2 arrays
+ * writes their raw floats as an extension of type code 20. Each resolver gives a formatter for the
+ * types it has one for and null for any other: the generic resolver a list formatter for
+ * List<int>, the enum one an enum formatter for the game's AsyncOperationStatus, the date one
+ * NativeDateTimeFormatter.Instance for DateTime, the primitive one a primitive object formatter
+ * for Object.
  */
 using System;
 using System.Buffers.Binary;
